@@ -32,6 +32,37 @@ namespace MeterView_LL
             HPS_ERROR = 9
         }
 
+        /// <summary>
+        /// Command bytes, as send_command handles them.
+        /// </summary>
+        public enum HIDCommand
+        {
+            CMD_GET_ID = 1,
+            CMD_GET_POLL = 2,
+            CMD_TEST_PW = 4,
+            CMD_CHANGE_PW = 5,
+            CMD_GET_CONFIG = 8,
+            CMD_WRITE_CONFIG = 9,
+            CMD_SAVE_CONFIG = 10,
+            CMD_FACT_DEFS = 12,
+            CMD_SET_TOTAL = 16,
+            CMD_SET_GTOTAL = 22,
+            CMD_RESET_TOTAL = 23,
+            CMD_RESET_PRESSURE = 24,
+            CMD_RESET_RELAYS = 25,
+            CMD_RESETGT_NR = 31,
+            CMD_SET_METER_MODEL = 36,
+            CMD_GET_PW_TO_RESET = 128
+        }
+
+        /// <summary>
+        /// Byte 2 of a poll request: the first half; the tick asks the second with 2.
+        /// </summary>
+        public enum HIDPollCommand
+        {
+            PRESSURE_UNITS = 1
+        }
+
         private enum PW_STATE
         {
             WriteConfigPW = 1
@@ -138,7 +169,7 @@ namespace MeterView_LL
         // **************************** HID COMMUNICATION ******************************
         // *****************************************************************************
 
-        public bool send_command(byte locCommand, byte[] data, byte count)
+        public bool send_command(byte locCommand, byte[] data, byte count = 0)
         {
             // Returns false only when the send fails; a command not listed is ignored and still
             // returns true. For listed commands, data must hold count bytes, and count must not

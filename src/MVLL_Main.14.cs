@@ -522,7 +522,7 @@ namespace MeterView_LL
 
             string wTarget;
 
-            wTarget = wTarget = Application.StartupPath + "\\MVXLPrivateLabel\\";
+            wTarget = wTarget = Path.Combine(Application.StartupPath, "MVXLPrivateLabel");
 
             string[] arrFiles = Directory.GetFiles(wTarget);
             // Contains matches any part of the path, so "PLImage1" would also match a name such as
@@ -647,16 +647,17 @@ namespace MeterView_LL
             // A bare file name is resolved against the current working directory, so the font file
             // must sit there.
             pfc.AddFontFile("LoopLeaderII_14-Segment.ttf");
-            // One collection serves all five display sizes, each taken from Families[0].
-            Font actualFont = new Font(pfc.Families[0], 46f);
+            // One collection serves all five display sizes, each taken by the name of Families[0]:
+            // Mono's GDI+ can measure no private family, only the installed one of that name.
+            Font actualFont = new Font(pfc.Families[0].Name, 46f);
             txtTopDisplay.Font = actualFont;
-            actualFont = new Font(pfc.Families[0], 40f);
+            actualFont = new Font(pfc.Families[0].Name, 40f);
             txtFeet.Font = actualFont;
             txtInch.Font = actualFont;
-            actualFont = new Font(pfc.Families[0], 8f);
+            actualFont = new Font(pfc.Families[0].Name, 8f);
             lblNumerator.Font = actualFont;
             lblDenominator.Font = actualFont;
-            actualFont = new Font(pfc.Families[0], 26f);
+            actualFont = new Font(pfc.Families[0].Name, 26f);
             txtBottomDisplay.Font = actualFont;
 
             set_pl_image(picImage1, "PLImage1");

@@ -236,7 +236,7 @@ namespace MeterView_LL {
 				// the stored byte, including its multiplier bits, is left as it is.
 				this.cbo_selects(ScrnSup.VolumeUnits, ScrnSup.TotalUnitsMap, this.cboDispTotalUnits, (byte)((int)ScrnSup.CF_TotalDispUnits & 63));
 				this.cbo_selects(ScrnSup.VolumeUnits, ScrnSup.GTotalUnitsMap, this.cboDispGTotalUnits, (byte)((int)ScrnSup.CF_GTotalDispUnits & 63));
-				ScrnSup.CF_PV2Function = this.cbo_selects(ScrnSup.FunctionPV2H, ScrnSup.PV2FuncMap, this.cboPV2ScaleUnits, ScrnSup.CF_PV2Function);
+				ScrnSup.CF_PV2Function = this.cbo_selects(ScrnSup.FunctionPV2H, ScrnSup.PV2FuncMap, this.cboPV2ScaleFunc, ScrnSup.CF_PV2Function);
 				ScrnSup.CF_PV1Function = this.cbo_selects(ScrnSup.FunctionPV1, ScrnSup.PV1FuncMap, this.cboScaleFunc, ScrnSup.CF_PV1Function);
 				// Only bits 6-7 (mask 192) are passed as the current multiplier, so the unit bits
 				// don't affect which multiplier entry is found.
@@ -352,7 +352,7 @@ namespace MeterView_LL {
 					ScrnSup.CF_PV1DispUnits = this.cbo_units_select(ScrnSup.CF_PV1UnitsType, ScrnSup.DispUnitsMap, this.cboDispRateUnits, ScrnSup.CF_PV1DispUnits);
 					ScrnSup.CF_PV1ScaleUnits = this.cbo_units_select(ScrnSup.CF_PV1UnitsType, ScrnSup.ScaleUnitsMap, this.cboScaleUnits, ScrnSup.CF_PV1ScaleUnits);
 				}
-				ScrnSup.CF_PV2Function = this.cbo_selects(ScrnSup.FunctionPV2H, ScrnSup.PV2FuncMap, this.cboPV2ScaleUnits, ScrnSup.CF_PV2Function);
+				ScrnSup.CF_PV2Function = this.cbo_selects(ScrnSup.FunctionPV2H, ScrnSup.PV2FuncMap, this.cboPV2ScaleFunc, ScrnSup.CF_PV2Function);
 				ScrnSup.CF_PV1Function = this.cbo_selects(ScrnSup.FunctionPV1, ScrnSup.PV1FuncMap, this.cboScaleFunc, ScrnSup.CF_PV1Function);
 				ScrnSup.CF_UserF1 = this.cbo_selects(ScrnSup.UserFuncKeysPV1, ScrnSup.UserFuncMap, this.cboFkey1, ScrnSup.CF_UserF1);
 				ScrnSup.CF_UserF2 = this.cbo_selects(ScrnSup.UserFuncKeysPV1, ScrnSup.UserFuncMap, this.cboFkey2, ScrnSup.CF_UserF2);
@@ -461,7 +461,7 @@ namespace MeterView_LL {
 				ScrnSup.CF_PV2DispUnits = this.cbo_units_select(ScrnSup.CF_PV2UnitsType, ScrnSup.DispUnitsMap2, this.cboDispPV2Units, ScrnSup.CF_PV2DispUnits);
 				ScrnSup.CF_PV2ScaleUnits = this.cbo_units_select(ScrnSup.CF_PV2UnitsType, ScrnSup.ScaleUnitsMap2, this.cboPV2ScaleUnits, ScrnSup.CF_PV2ScaleUnits);
 				ScrnSup.CF_PV1Function = this.cbo_selects(ScrnSup.FunctionPV1, ScrnSup.PV1FuncMap, this.cboScaleFunc, ScrnSup.CF_PV1Function);
-				ScrnSup.CF_PV2Function = this.cbo_selects(ScrnSup.FunctionPV2H, ScrnSup.PV2FuncMap, this.cboPV2ScaleUnits, ScrnSup.CF_PV2Function);
+				ScrnSup.CF_PV2Function = this.cbo_selects(ScrnSup.FunctionPV2H, ScrnSup.PV2FuncMap, this.cboPV2ScaleFunc, ScrnSup.CF_PV2Function);
 				ScrnSup.CF_UserF1 = this.cbo_selects(ScrnSup.UserFuncKeysPV2, ScrnSup.UserFuncMap, this.cboFkey1, ScrnSup.CF_UserF1);
 				ScrnSup.CF_UserF2 = this.cbo_selects(ScrnSup.UserFuncKeysPV2, ScrnSup.UserFuncMap, this.cboFkey2, ScrnSup.CF_UserF2);
 				ScrnSup.CF_UserF3 = this.cbo_selects(ScrnSup.UserFuncKeysPV2, ScrnSup.UserFuncMap, this.cboFkey3, ScrnSup.CF_UserF3);

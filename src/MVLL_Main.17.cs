@@ -80,7 +80,7 @@ namespace MeterView_LL
                 lblDispRateCustUnits.Text = cboScaleUnits.Text + " / " + cboScaleTimeBase.Text;
             if (cboDispTotalUnits.Text == "CUSTOM")
             {
-                enable_DispTotalUnits(enable: true);
+                enable_DispTotalUnits(enableState: true);
                 if (cboDispRateUnits.Text == "CUSTOM")
                     lblDispTotalCustUnits.Text = txtDispRateName.Text;
                 else
@@ -88,7 +88,7 @@ namespace MeterView_LL
             }
             if (cboDispGTotalUnits.Text == "CUSTOM")
             {
-                enable_DispGTotalUnits(enable: true);
+                enable_DispGTotalUnits(enableState: true);
                 if (cboDispRateUnits.Text == "CUSTOM")
                     lblDispGTotalCustUnits.Text = txtDispRateName.Text;
                 else
@@ -469,7 +469,7 @@ namespace MeterView_LL
                     panBarGraph.Left = (int)(236f * WidthFactor);
                     // The picture comes from a folder under the start-up directory, and Load
                     // throws if the file is missing.
-                    picMeter.Load(Application.StartupPath + "\\MVXLPrivateLabel\\PD6800_meter.png");
+                    picMeter.Load(System.IO.Path.Combine(Application.StartupPath, "MVXLPrivateLabel", "PD6800_meter.png"));
                     break;
                 default:
                     picMeter.Top = (int)(130f * HeightFactor);
@@ -480,7 +480,7 @@ namespace MeterView_LL
                     panMeterValues.Width = (int)(283f * WidthFactor);
                     panMeterValues.Visible = true;
                     panBarGraph.Left = (int)(241f * WidthFactor);
-                    picMeter.Load(Application.StartupPath + "\\MVXLPrivateLabel\\PD6604_panel.png");
+                    picMeter.Load(System.IO.Path.Combine(Application.StartupPath, "MVXLPrivateLabel", "PD6604_panel.png"));
                     break;
             }
             txtTopDisplay.Text = "";

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows;
 using System.Windows.Forms;
-using MeterTalker;
 using MeterView_LL.Properties;
 using MeterView_LL;
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.Reflection;
 using System.Resources;
-using EzUSB;
 
 namespace MeterView_LL
 {

@@ -2,9 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
-using ScreenSupport;
-using ShowStatus;
-using PGPassZero;
 
 namespace MeterView_LL
 {
@@ -625,11 +622,11 @@ namespace MeterView_LL
         private void cboPV2Source_SelectionChangeCommitted(object sender, System.EventArgs e)
         {
             // Reject AI input when not in LINEAR mode unless PV1 units allow it
-            if ((ScrnSup.CF_PV2Function != (byte)ScrnSup.PV2FunctionType.LINEAR)
-                    && ((byte)cboPV2Source.SelectedIndex == (byte)ScrnSup.InputPV2Type.AI)
-                    && ScrnSup.CF_PV1UnitsType != (byte)ScrnSup.CF_UnitsType.INCHES
-                    && ScrnSup.CF_PV1UnitsType != (byte)ScrnSup.CF_UnitsType.GALLONS
-                    && ScrnSup.CF_PV1UnitsType != (byte)ScrnSup.CF_UnitsType.CENTIMETERS)
+            if ((ScrnSup.CF_PV2Function != (byte)ScreenSupport.PV2FunctionType.LINEAR)
+                    && ((byte)cboPV2Source.SelectedIndex == (byte)ScreenSupport.InputPV2Type.AI)
+                    && ScrnSup.CF_PV1UnitsType != (byte)ScreenSupport.CF_UnitsType.INCHES
+                    && ScrnSup.CF_PV1UnitsType != (byte)ScreenSupport.CF_UnitsType.GALLONS
+                    && ScrnSup.CF_PV1UnitsType != (byte)ScreenSupport.CF_UnitsType.CENTIMETERS)
             {
                 // Outside LINEAR mode, AI is refused as the PV2 source unless PV1 units are
                 // inches, gallons or centimeters.
@@ -648,7 +645,7 @@ namespace MeterView_LL
 
                 set_PV2_panel();
 
-                if (ScrnSup.CF_PV2Source != (byte)ScrnSup.InputPV2Type.NONE)
+                if (ScrnSup.CF_PV2Source != (byte)ScreenSupport.InputPV2Type.NONE)
                 {
 
                     // Column 2 of the first two PV1 scale rows seeds column 1 of the PV2 scale
@@ -657,12 +654,12 @@ namespace MeterView_LL
                     dgvPV2Scale.Rows[1].Cells[1].Value = dgvScaleData.Rows[1].Cells[2].Value;
 
                     // Only LINEAR mode pushes the copied points into the PV2 scale config.
-                    if (ScrnSup.CF_PV2Function == (byte)ScrnSup.PV2FunctionType.LINEAR)
+                    if (ScrnSup.CF_PV2Function == (byte)ScreenSupport.PV2FunctionType.LINEAR)
                     {
                         // With inch units shown as feet and inches, the cell text must go through
                         // ftin_text_to_float. float.Parse would throw on that format.
-                        if ((ScrnSup.CF_PV1UnitsType == (byte)ScrnSup.CF_UnitsType.INCHES)
-                             && (ScrnSup.CF_PV1ScaleUnits == (byte)ScrnSup.UnitsType.FTIN)
+                        if ((ScrnSup.CF_PV1UnitsType == (byte)ScreenSupport.CF_UnitsType.INCHES)
+                             && (ScrnSup.CF_PV1ScaleUnits == (byte)ScreenSupport.UnitsType.FTIN)
                             )
                         {
                             // Inches entered as FtIn
@@ -698,7 +695,7 @@ namespace MeterView_LL
                     { ScrnSup.CF_ScaleSetInputPV2(23, 1); }
 
                     // The PV2 scale page is redrawn so the table shows the clamped values.
-                    init_scale((int)ScrnSup.Pages.SCALE_PV2);
+                    init_scale(ScreenSupport.PV2_SCALE);
                 }
             }
         }
@@ -986,7 +983,7 @@ namespace MeterView_LL
             if (res == 0)
             {
                 // Converted using the two-decimal setting, whatever CF_TotalDP currently is.
-                InitTotal = ScrnSup.conv_to_base((double)double.Parse(txtInitialTotal.Text), (int)ScrnSup.PV3DecPoints.TWO);
+                InitTotal = ScrnSup.conv_to_base((double)double.Parse(txtInitialTotal.Text), ScreenSupport.Toti);
                 e.Handled = true;
             }
             else if (res < 0)
@@ -1002,7 +999,7 @@ namespace MeterView_LL
             // Initial Value
             if ((txtInitialTotal.Text.Length > 0) && (handle_numeric_entry(txtInitialTotal, (char)13) == 0))
             {
-                InitTotal = ScrnSup.conv_to_base((double)double.Parse(txtInitialTotal.Text), (int)ScrnSup.PV3DecPoints.TWO);
+                InitTotal = ScrnSup.conv_to_base((double)double.Parse(txtInitialTotal.Text), ScreenSupport.Toti);
             }
         }
 
@@ -1015,7 +1012,7 @@ namespace MeterView_LL
             {
                 // The grand total uses the three-decimal setting, unlike the total, which uses
                 // two.
-                InitGTotal = ScrnSup.conv_to_base((double)double.Parse(txtInitialGTotal.Text), (int)ScrnSup.PV3DecPoints.THREE);
+                InitGTotal = ScrnSup.conv_to_base((double)double.Parse(txtInitialGTotal.Text), ScreenSupport.GToti);
                 e.Handled = true;
             }
             else if (res < 0)
@@ -1030,7 +1027,7 @@ namespace MeterView_LL
             // Initial Grand Total
             if ((txtInitialGTotal.Text.Length > 0) && (handle_numeric_entry(txtInitialGTotal, (char)13) == 0))
             {
-                InitGTotal = ScrnSup.conv_to_base((double)double.Parse(txtInitialGTotal.Text), (int)ScrnSup.PV3DecPoints.THREE);
+                InitGTotal = ScrnSup.conv_to_base((double)double.Parse(txtInitialGTotal.Text), ScreenSupport.GToti);
             }
         }
 
@@ -1083,7 +1080,7 @@ namespace MeterView_LL
                     // might otherwise be missed.
                     if (handle_numeric_entry(txtInitialTotal, (char)13) == 0)
                     {
-                        InitTotal = ScrnSup.conv_to_base((double)double.Parse(txtInitialTotal.Text), (int)ScrnSup.PV3DecPoints.TWO);
+                        InitTotal = ScrnSup.conv_to_base((double)double.Parse(txtInitialTotal.Text), ScreenSupport.Toti);
                     }
 
                     // The flag is set before the prompt opens, so hover events meanwhile keep the
@@ -1092,11 +1089,11 @@ namespace MeterView_LL
                     picInitTotalSet.Image = new Bitmap(System.Reflection.Assembly.GetEntryAssembly().GetManifestResourceStream("MeterView_LL.images.SetTotalClick.png"));
                     // "InitTotal" is the key that identifies this prompt. The grand total uses
                     // "InitTotalG".
-                    ShowStatus.ShowStatus.show_status("InitTotal", "Would you like to write initial total to the meter?", "Initial Value", "Cancel/OK");
+                    ShowStatus.show_status("InitTotal", "Would you like to write initial total to the meter?", "Initial Value", "Cancel/OK");
                 }
                 else
                 {
-                    ShowStatus.ShowStatus.show_status("Meter is not connected", "Error", 15);
+                    ShowStatus.show_status("Meter is not connected", "Error", 15);
                 }
             }
 
@@ -1124,18 +1121,18 @@ namespace MeterView_LL
                     // The grand total is checked again for the same focus reason as the total.
                     if (handle_numeric_entry(txtInitialGTotal, (char)13) == 0)
                     {
-                        InitGTotal = ScrnSup.conv_to_base((double)double.Parse(txtInitialGTotal.Text), (int)ScrnSup.PV3DecPoints.THREE);
+                        InitGTotal = ScrnSup.conv_to_base((double)double.Parse(txtInitialGTotal.Text), ScreenSupport.GToti);
                     }
 
                     // This guards the grand-total prompt just as SetTotalInitFlag guards the total
                     // one.
                     SetGTotalInitFlag = true;
                     picInitGTotalSet.Image = new Bitmap(System.Reflection.Assembly.GetEntryAssembly().GetManifestResourceStream("MeterView_LL.images.SetGTotalClick.png"));
-                    ShowStatus.ShowStatus.show_status("InitTotalG", "Would you like to write initial grand total to the meter?", "Initial Value", "Cancel/OK");
+                    ShowStatus.show_status("InitTotalG", "Would you like to write initial grand total to the meter?", "Initial Value", "Cancel/OK");
                 }
                 else
                 {
-                    ShowStatus.ShowStatus.show_status("Meter is not connected", "Error", 15);
+                    ShowStatus.show_status("Meter is not connected", "Error", 15);
                 }
             }
         }

@@ -716,6 +716,15 @@ namespace MeterView_LL
         public string[] FunctionPV2H = { "0|linear", "3|round horz tank" };
         public string[] FunctionPV2 = { "0|linear" };
 
+        /// <summary>
+        /// Codes of the PV2 function and source lists, and the units family and height units that
+        /// the scale screen compares against.
+        /// </summary>
+        public enum PV2FunctionType { LINEAR = 0 }
+        public enum InputPV2Type { NONE = 0, AI = 1 }
+        public enum CF_UnitsType { GALLONS = MeterUnits.TypeVolume, INCHES = MeterUnits.TypeHeight, CENTIMETERS = MeterUnits.TypeHeight }
+        public enum UnitsType { FTIN = 2 }
+
         public byte[] PV1FuncMap = new byte[6];
         public byte[] PV2FuncMap = new byte[6];
         //******************************************
@@ -790,6 +799,15 @@ namespace MeterView_LL
 
         //all require the base list as well, for the advanced modules with timer and stopwatch
         public string[] ROutAlarmOff = { "5|off" };
+
+        /// <summary>
+        /// Codes of the relay lists above: type, function (CF_RlyNMode), pump function and alarm
+        /// (CF_RlyNAlarmMode). The alarm codes are ordered as the relay screen compares them.
+        /// </summary>
+        public enum ValuesROutType { off = 0, alarm = 1, pump = 2, sample = 3, timer = 4, batchsetup = 5, STW = 6 }
+        public enum ValuesRelays { off = 0, monitor = 1, pump1 = 2, pump2 = 3, sample = 4, timer = 5, timer_reset = 6, batch_net = 7, STW = 8 }
+        public enum ValuesROutFunction { instant_with_alarms = 2, alternate_with_alarms = 3 }
+        public enum ValuesRelayAlarm { high = 0, latching_hi_latching = 2, monitor = 4, off = 5 }
         public string[] ROutAlarmType = new string[8];
         public string[] ROutPumpType = new string[4];  // type and alarm use same source
         public string[] ROutAltPumpType = new string[4];  // relay2 must be handled separate
