@@ -234,6 +234,7 @@ namespace MeterView_LL
             // Startup processing...
             if (StartupFlag)
             {
+                MeterAutoDetect = false;
                 cmd_queue(HID_CMD_LIST.HCL_GET_ID);
                 cmd_queue(HID_CMD_LIST.HCL_TEST_PW);
 
