@@ -89,6 +89,7 @@ namespace MeterView_LL
             new ParamLimitsTable("txtDispTotalName",    "" ,        "" ,        "0",                      0,        0,      8,    false),
             new ParamLimitsTable("txtDispGTotalName",   "" ,        "" ,        "0",                      0,        0,      8,    false),
             new ParamLimitsTable("txtDispRateConvFactor","float",   "float" ,   "6",                    100,        0,      10,    false),
+            new ParamLimitsTable("txtPV2DispRateConvFactor","float","float" ,   "6",                    100,        0,      10,    false),
             new ParamLimitsTable("txtDispTotalConvFactor","float" , "float" ,   "6",                9999999,        0,      10,   false),
             new ParamLimitsTable("txtDispGTotalConvFactor","float" , "float" ,  "6",                9999999,        0,      10,   false),
             new ParamLimitsTable("txtBGScale0",     "none" ,    "none" ,    "0",                    100,        0,      10,   false),

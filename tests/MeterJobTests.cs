@@ -1,0 +1,205 @@
+using System;
+using System.Threading;
+using System.Windows.Forms;
+using UsbLibrary;
+using Xunit;
+
+namespace MeterView_LL.Tests
+{
+    /// <summary>
+    /// The meter jobs, from the program's window against the simulated meter.
+    /// </summary>
+    public class MeterJobTests
+    {
+        /// <summary>
+        /// Starts with the meter attached and answers the read prompt with OK.
+        /// </summary>
+        static MeterApp read_meter()
+        {
+            MeterApp app = new MeterApp();
+            app.Status("Would you like to read the meter?");
+            app.Answer(2);
+            app.Settle();
+            return (app);
+        }
+
+        [Fact]
+        public void Connect_identifies_the_meter_and_offers_a_read()
+        {
+            using (MeterApp app = new MeterApp())
+            {
+                app.Status("Would you like to read the meter?");
+                Assert.Equal("USB connected", app.Text("txtPortStatus"));
+                Assert.Equal("SFT124", app.Text("txtSFTNumber"));
+                Assert.Equal("3.200", app.Text("txtFWVersion"));
+                Assert.Equal("PD6624", app.Text("lblModelNumber"));
+                app.Until(f => app.Text("lblPasswordState") == "unlocked");
+            }
+        }
+
+        [Fact]
+        public void Connect_with_no_meter_says_so()
+        {
+            using (MeterApp app = new MeterApp(meterAttached: false))
+            {
+                app.Click("picConnection");
+                app.Status("Meter is not connected");
+                Assert.Equal("No connection", app.Text("txtPortStatus"));
+            }
+        }
+
+        [Fact]
+        public void Live_readings_follow_the_meter()
+        {
+            using (MeterApp app = read_meter())
+            {
+                app.Until(f => SimulatedMeter.Meter.Stopwatch >= 1, 15);
+                string first = app.Run(f => f.reading_values[2].Text);
+                double total = SimulatedMeter.Meter.Total;
+                app.Until(f => SimulatedMeter.Meter.Stopwatch >= 3, 15);
+                app.Until(f => f.reading_values[2].Text != first, 5);
+                Assert.True(SimulatedMeter.Meter.Total > total);
+                Assert.Equal(SimulatedMeter.Meter.Total.ToString("#0"), app.Run(f => f.ScrnSup.PL_Total.ToString("#0")));
+            }
+        }
+
+        [Fact]
+        public void Disconnect_turns_the_screens_off()
+        {
+            using (MeterApp app = read_meter())
+            {
+                Assert.True(app.Get<Panel>("panMainScreen").Visible);
+                app.Click("picDisconnect");
+                Assert.False(app.Get<Panel>("panMainScreen").Visible);
+                Assert.True(app.Get<bool>("DisconnectFlag"));
+            }
+        }
+
+        [Fact]
+        public void Read_shows_the_meters_configuration()
+        {
+            using (MeterApp app = read_meter())
+            {
+                SimulatedMeter.Meter.Config[96] = 2;     // PV1 decimal places
+                app.Click("picRead");
+                app.Settle();
+                Assert.Equal(2, app.Get<ComboBox>("cboRateDP").SelectedIndex);
+            }
+        }
+
+        /// <summary>
+        /// Edits the display screen's decimal places and applies; answers the write prompt.
+        /// </summary>
+        static void apply_rate_dp(MeterApp app, int dp)
+        {
+            app.Click("picDisplayOn");
+            app.Choose("cboRateDP", dp);
+            app.Click("picApply");
+            app.Status("write configuration to the meter");
+            app.Answer(2);
+        }
+
+        [Fact]
+        public void Apply_writes_an_edited_value_to_the_meter_and_reads_it_back()
+        {
+            using (MeterApp app = read_meter())
+            {
+                apply_rate_dp(app, 3);
+                app.Status("Configuration Save Success");
+                Assert.Equal(3, SimulatedMeter.Meter.Config[96]);
+                app.Settle();
+                Assert.Equal(3, app.Run(f => f.ScrnSup.CF_PV1DP));
+            }
+        }
+
+        [Fact]
+        public void Entries_out_of_limits_are_clamped_and_bad_text_is_refused()
+        {
+            using (MeterApp app = read_meter())
+            {
+                app.Click("pic420mAOn");
+                IAsyncResult typing = app.Type("txtmAOutOutput1", "30");
+                Assert.Contains("over limit", app.CloseMessageBox("limit"));
+                app.Wait(typing);
+                Assert.Equal(23.0F, app.Run(f => f.ScrnSup.CF_DACOut1));
+                typing = app.Type("txtmAOutOutput1", "0.5");
+                Assert.Contains("under limit", app.CloseMessageBox("limit"));
+                app.Wait(typing);
+                Assert.Equal(1.0F, app.Run(f => f.ScrnSup.CF_DACOut1));
+                typing = app.Type("txtmAOutOutput1", "1x");
+                Assert.Contains("format error", app.CloseMessageBox("format"));
+                app.Wait(typing);
+                Assert.Equal(1.0F, app.Run(f => f.ScrnSup.CF_DACOut1));
+            }
+        }
+
+        [Fact]
+        public void A_locked_meter_asks_for_its_password_before_apply_and_refuses_a_wrong_one()
+        {
+            SimulatedMeter.Meter = new SimulatedMeter();
+            using (MeterApp app = read_meter_locked(1234))
+            {
+                apply_rate_dp(app, 3);
+                app.Status("Enter Main password");
+                app.Password("99");
+                app.CloseMessageBox("Invalid password");
+                Assert.Equal(1, SimulatedMeter.Meter.Config[96]);
+
+                apply_rate_dp(app, 3);
+                app.Status("Enter Main password");
+                app.Password("1234");
+                app.Status("Configuration Save Success");
+                Assert.Equal(3, SimulatedMeter.Meter.Config[96]);
+            }
+        }
+
+        static MeterApp read_meter_locked(uint password)
+        {
+            MeterApp app = new MeterApp(meterPassword: password);
+            app.Status("Would you like to read the meter?");
+            app.Answer(2);
+            app.Settle();
+            return (app);
+        }
+
+        [Fact]
+        public void Change_main_password()
+        {
+            using (MeterApp app = read_meter())
+            {
+                app.Click("picPWMain");
+                app.Status("Enter Password");
+                app.Password("0", "4321");
+                app.Status("Password Change Success");
+                Assert.Equal(4321u, SimulatedMeter.Meter.Password);
+                app.Until(f => app.Text("lblPasswordState") == "locked");
+
+                // the current password must match
+                app.Click("picPWMain");
+                app.Status("Enter Password");
+                app.Password("1111", "5");
+                app.CloseMessageBox("Invalid password");
+                Assert.Equal(4321u, SimulatedMeter.Meter.Password);
+            }
+        }
+
+        [Fact]
+        public void Total_and_grand_total_passwords_are_written_to_the_meter()
+        {
+            using (MeterApp app = read_meter())
+            {
+                app.Click("picPWTotal");
+                app.Status("Enter new password");
+                app.Password("77");
+                app.Status("Configuration Save Success");
+                Assert.Equal(77u, BitConverter.ToUInt32(SimulatedMeter.Meter.Config, 24));
+                app.Settle();
+
+                app.Click("picPWGTotal");
+                app.Status("Enter new password");
+                app.Password("88");
+                app.Until(f => BitConverter.ToUInt32(SimulatedMeter.Meter.Config, 28) == 88);
+            }
+        }
+    }
+}
