@@ -201,5 +201,163 @@ namespace MeterView_LL.Tests
                 app.Until(f => BitConverter.ToUInt32(SimulatedMeter.Meter.Config, 28) == 88);
             }
         }
+
+        [Fact]
+        public void Reset_total_asks_for_the_total_password()
+        {
+            using (MeterApp app = read_meter())
+            {
+                app.Settle();
+                SimulatedMeter.Meter.Total = 1000.0;
+                Array.Copy(BitConverter.GetBytes(55u), 0, SimulatedMeter.Meter.Config, 24, 4);
+                app.Click("picMainReset");
+                app.Check("chkResetTotal");
+                Assert.True(app.Get<PictureBox>("picResetTotal").Enabled);
+
+                app.Click("picResetTotal");
+                app.Status("reset total?");
+                app.Answer(2);
+                app.Status("Enter total password");
+                app.Password("5");
+                app.CloseMessageBox("Invalid password");
+                Assert.True(SimulatedMeter.Meter.Total >= 1000.0);
+
+                app.Click("picResetTotal");
+                app.Status("reset total?");
+                app.Answer(2);
+                app.Status("Enter total password");
+                app.Password("55");
+                app.Until(f => SimulatedMeter.Meter.Total < 100.0);
+            }
+        }
+
+        [Fact]
+        public void Reset_grand_total_max_and_min()
+        {
+            using (MeterApp app = read_meter())
+            {
+                SimulatedMeter.Meter.GTotal = 5000.0;
+                SimulatedMeter.Meter.Max = 900.0F;
+                SimulatedMeter.Meter.Min = -900.0F;
+                app.Click("picMainReset");
+                foreach (string reset in new[] { "GTotal", "Max", "Min" })
+                {
+                    app.Check("chkReset" + (reset == "GTotal" ? "GT" : reset));
+                    app.Click("picReset" + reset);
+                    app.Status("Would you like to reset");
+                    app.Answer(2);
+                    app.Settle();
+                }
+                Assert.True(SimulatedMeter.Meter.GTotal < 100.0);
+                Assert.True(SimulatedMeter.Meter.Max < 100.0F);
+                Assert.True(SimulatedMeter.Meter.Min > 0.0F);
+            }
+        }
+
+        [Fact]
+        public void Set_initial_total_and_grand_total()
+        {
+            using (MeterApp app = read_meter())
+            {
+                app.Click("picAdvanceOn");
+                app.Click("chkInitTotalEnable");
+                app.Do(f => ((TextBox)MeterApp.Field(f, "txtInitialTotal").GetValue(f)).Text = "1234");
+                app.Click("picInitTotalSet");
+                app.Status("write initial total");
+                app.Answer(2);
+                app.Until(f => SimulatedMeter.Meter.Total >= 1234.0 && SimulatedMeter.Meter.Total < 1300.0);
+                app.Settle();
+
+                app.Click("chkInitGTotalEnable");
+                app.Do(f => ((TextBox)MeterApp.Field(f, "txtInitialGTotal").GetValue(f)).Text = "4321");
+                app.Click("picInitGTotalSet");
+                app.Status("write initial grand total");
+                app.Answer(2);
+                app.Until(f => SimulatedMeter.Meter.GTotal >= 4321.0 && SimulatedMeter.Meter.GTotal < 4400.0);
+            }
+        }
+
+        [Fact]
+        public void Grand_total_made_non_resettable_on_apply()
+        {
+            using (MeterApp app = read_meter())
+            {
+                app.Click("picAdvanceOn");
+                app.Click("radGTotalResetDis");
+                app.Status("non-resettable");
+                app.Answer(2);
+                app.Click("picApply");
+                app.Status("write configuration to the meter");
+                app.Answer(2);
+                app.Settle();
+                Assert.Equal(1, SimulatedMeter.Meter.ID[16] & 0x01);
+                Assert.False(app.Get<CheckBox>("chkResetGT").Enabled);
+            }
+        }
+
+        [Fact]
+        public void Factory_defaults_restore_the_meters_starting_image()
+        {
+            using (MeterApp app = read_meter())
+            {
+                SimulatedMeter.Meter.Config[96] = 4;
+                app.Click("picFactDefs");
+                app.Status("factory defaults");
+                app.Answer(2);
+                app.Status("Factory Defaults Restore Success");
+                Assert.Equal(SimulatedMeter.Meter.Factory[96], SimulatedMeter.Meter.Config[96]);
+                // the meter is identified again and a read is offered
+                app.Status("Would you like to read the meter?", 15);
+            }
+        }
+
+        [Fact]
+        public void Factory_use_only_model_change()
+        {
+            using (MeterApp app = read_meter())
+            {
+                app.Click("picSystemOn");
+                app.Click("picFactUseOnly");
+                app.Status("Enter factory use password");
+                app.Password("1000000");
+                app.Until(f => app.Get<Panel>("panFactoryUseOnly").Visible);
+                app.Do(f => MeterApp.Raise(f.MModels[3], "OnClick", EventArgs.Empty));
+                app.Click("butSaveModel");
+                app.Status("Model change successful");
+                Assert.Equal(3, SimulatedMeter.Meter.ID[2]);
+                app.Status("Would you like to read the meter?", 15);
+                Assert.Equal("PD6604", app.Text("lblModelNumber"));
+            }
+        }
+
+        [Fact]
+        public void Relay_information_view_and_clear()
+        {
+            using (MeterApp app = read_meter())
+            {
+                app.Until(f => SimulatedMeter.Meter.RelayRuntime[0] > 0, 20);
+                app.Click("picRelayInfo");
+                Assert.True(app.Get<Panel>("panRelayInfo").Visible);
+                app.Click("picClearR1");
+                app.Status("clear the relays information");
+                app.Answer(2);
+                app.Settle();
+                Assert.True(SimulatedMeter.Meter.RelayRuntime[0] <= 1);
+            }
+        }
+
+        [Fact]
+        public void Edit_reading_labels()
+        {
+            using (MeterApp app = read_meter())
+            {
+                app.Click("picMainEdit");
+                Assert.True(app.Get<Panel>("panReadingLabelEdit").Visible);
+                app.Do(f => f.LabelEditField[1].Text = "level");
+                app.Click("butSaveEdit");
+                Assert.Equal("level", app.Run(f => f.reading_labels[1].Text));
+                Assert.Equal("level", app.Run(f => f.LastUseData.LastData.ReadingLabels[1]));
+            }
+        }
     }
 }
