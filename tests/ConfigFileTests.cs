@@ -88,9 +88,10 @@ namespace MeterView_LL.Tests
                 app.Status("mine.mve configuration file has been loaded");
                 Assert.Equal(3, app.Run(f => f.ScrnSup.CF_PV1DP));
 
-                // a meter of another model does not take that last-used file
-                SimulatedMeter.Meter.ID[2] = 3;
-                app.Click("picConnection");
+            }
+            // a meter of another model does not take that last-used file
+            using (MeterApp app = new MeterApp(meterModel: 3, keepLastUsed: true))
+            {
                 app.Status("Would you like to read the meter?");
                 app.Answer(1);
                 app.Status("_MeterDefault_Process.mve default configuration file has been loaded");
