@@ -12,21 +12,6 @@ namespace MeterView_LL.Tests
     {
         static readonly string MeterData = Path.Combine(MeterApp.ExeDir, "Meter Data");
 
-        static void save_as(MeterApp app, string file)
-        {
-            File.Delete(Path.Combine(MeterData, file));
-            app.ClickModal("picSave");
-            app.FileDialog("SaveFileDialog", Path.Combine(MeterData, file));
-            app.Until(f => !app.Get<bool>("SaveClickFlag"));
-        }
-
-        static void load(MeterApp app, string file)
-        {
-            app.ClickModal("picLoad");
-            app.FileDialog("LoadFileDialog", Path.Combine(MeterData, file));
-            app.Until(f => !app.Get<bool>("LoadClickFlag"));
-        }
-
         [Fact]
         public void Start_with_no_meter_loads_the_default_file()
         {
@@ -46,11 +31,11 @@ namespace MeterView_LL.Tests
             {
                 app.Click("picDisplayOn");
                 app.Choose("cboRateDP", 3);
-                save_as(app, "roundtrip.mve");
+                app.SaveAs("roundtrip.mve");
                 app.Choose("cboRateDP", 0);
                 Assert.Equal(0, app.Run(f => f.ScrnSup.CF_PV1DP));
 
-                load(app, "roundtrip.mve");
+                app.Load("roundtrip.mve");
                 Assert.Equal(3, app.Run(f => f.ScrnSup.CF_PV1DP));
                 Assert.Equal(3, app.Get<ComboBox>("cboRateDP").SelectedIndex);
                 Assert.Equal("roundtrip.mve", app.Run(f => f.LastUseData.LastData.LastUsedConfig));
@@ -64,7 +49,7 @@ namespace MeterView_LL.Tests
             using (MeterApp app = new MeterApp(meterAttached: false))
             {
                 app.Choose("cboRateDP", 2);
-                load(app, "corrupt.mve");
+                app.Load("corrupt.mve");
                 Assert.Equal(2, app.Run(f => f.ScrnSup.CF_PV1DP));
                 Assert.Equal("", app.Run(f => f.LastUseData.LastData.LastUsedConfig));
                 Assert.True(app.Run(f => f.Visible));
@@ -80,7 +65,7 @@ namespace MeterView_LL.Tests
                 app.Answer(1);
                 app.Status("_MeterDefault_Total.mve default configuration file has been loaded");
                 app.Choose("cboRateDP", 3);
-                save_as(app, "mine.mve");
+                app.SaveAs("mine.mve");
                 app.Do(f => f.LastUseData.LastData.LastUsedConfig = "mine.mve");
                 app.Choose("cboRateDP", 0);
 
@@ -123,8 +108,8 @@ namespace MeterView_LL.Tests
             using (MeterApp app = new MeterApp(meterAttached: false))
             {
                 app.Choose("cboRateDP", 3);
-                save_as(app, "lastused.mve");
-                load(app, "lastused.mve");
+                app.SaveAs("lastused.mve");
+                app.Load("lastused.mve");
                 app.Click("picMainEdit");
                 app.Do(f => f.LabelEditField[1].Text = "level");
                 app.Click("butSaveEdit");
