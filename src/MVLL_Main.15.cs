@@ -522,7 +522,8 @@ namespace MeterView_LL
       float x, z;
 
       // 112 selects the PV1 grid and 368 the PV2 grid; any other value changes nothing. The result
-      // is always true.
+      // is always true. Cell leaves while the rows are rebuilt commit nothing.
+      DataLoadFlag = true;
       if (whichScale == 112)
       {
         dgvScaleData.Rows.Clear();
@@ -582,6 +583,7 @@ namespace MeterView_LL
           dgvPV2Scale.Rows.Add(y + 1, str_input, str_temp);
         }
       }
+      DataLoadFlag = false;
       return true;
     }
 

@@ -1,0 +1,131 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace MeterView_LL.Tests
+{
+    /// <summary>
+    /// The scale-point import and export (CSV) and the communication log.
+    /// </summary>
+    public class ScaleFileTests
+    {
+        static void export(MeterApp app, string button, string file)
+        {
+            File.Delete(Path.Combine(MeterApp.MeterData, file));
+            app.ClickModal(button);
+            app.FileDialog("SaveFileDialog", Path.Combine(MeterApp.MeterData, file));
+            app.Until(f => File.Exists(Path.Combine(MeterApp.MeterData, file)) && !app.Get<bool>(button == "picExport" ? "ExportClickFlag" : "Export2ClickFlag"));
+        }
+
+        static void import(MeterApp app, string button, string file)
+        {
+            app.ClickModal(button);
+            app.FileDialog("LoadFileDialog", Path.Combine(MeterApp.MeterData, file));
+        }
+
+        static MeterApp open_input_screen(string file)
+        {
+            MeterApp app = new MeterApp(meterAttached: false);
+            app.Status("configuration file has been loaded");
+            app.Load(file);
+            app.Click("picKFactOn");
+            return (app);
+        }
+
+        [Fact]
+        public void Export_then_import_PV1_scale_points()
+        {
+            using (MeterApp app = open_input_screen("_MeterDefault.mve"))
+            {
+                app.Wait(app.TypeCell("dgvScaleData", 1, 1, "19"));
+                export(app, "picExport", "pv1.csv");
+                app.Wait(app.TypeCell("dgvScaleData", 1, 1, "12"));
+                Assert.Equal(12.0F, app.Run(f => f.ScrnSup.CF_ScalePV1In(1)));
+
+                import(app, "picImport", "pv1.csv");
+                app.Until(f => f.ScrnSup.CF_ScalePV1In(1) == 19.0F);
+                Assert.Equal("19.000", app.Run(f => app.Get<DataGridView>("dgvScaleData").Rows[1].Cells[1].Value.ToString()));
+            }
+        }
+
+        [Fact]
+        public void Export_then_import_PV2_scale_points()
+        {
+            using (MeterApp app = open_input_screen("_MeterDefault_Process.mve"))
+            {
+                app.Click("radDualScaleEnable");
+                app.Choose("cboPV2NumPoints", 1);
+                export(app, "picExport2", "pv2.csv");
+                app.Choose("cboPV2NumPoints", 0);
+                Assert.Equal(2, app.Run(f => f.ScrnSup.CF_PV2ScaleCount));
+
+                import(app, "picImport2", "pv2.csv");
+                app.Until(f => f.ScrnSup.CF_PV2ScaleCount == 3);
+                Assert.Equal(3, app.Run(f => app.Get<DataGridView>("dgvPV2Scale").Rows.Count));
+                Assert.Equal("3", app.Text("cboPV2NumPoints"));
+            }
+        }
+
+        [Fact]
+        public void A_file_with_a_mistake_is_refused_and_changes_nothing()
+        {
+            using (MeterApp app = open_input_screen("_MeterDefault.mve"))
+            {
+                export(app, "picExport", "bad.csv");
+                string path = Path.Combine(MeterApp.MeterData, "bad.csv");
+                string[] lines = File.ReadAllLines(path);
+
+                lines[8] = "2,twenty,100";
+                File.WriteAllLines(path, lines);
+                import(app, "picImport", "bad.csv");
+                app.Status("number error in point 2");
+                Assert.Equal(20.0F, app.Run(f => f.ScrnSup.CF_ScalePV1In(1)));
+
+                lines[6] = "Points,1";
+                File.WriteAllLines(path, lines);
+                import(app, "picImport", "bad.csv");
+                app.Status("2 to 32 points");
+                Assert.Equal(2, app.Run(f => f.ScrnSup.CF_PV1ScaleCount));
+            }
+        }
+
+        /// <summary>
+        /// Sets the user setting CommLogFlag (the settings class is internal to the program).
+        /// </summary>
+        static void comm_log(bool on)
+        {
+            object settings = typeof(MVLL_Main).Assembly.GetType("MeterView_LL.Properties.Settings").GetProperty("Default").GetValue(null);
+            settings.GetType().GetProperty("CommLogFlag").SetValue(settings, on);
+        }
+
+        [Fact]
+        public void The_communication_log_is_written_only_while_its_setting_is_on()
+        {
+            string log = Path.Combine(MeterApp.ExeDir, MVLLFileIO.LOG_FILE);
+            File.Delete(log);
+            comm_log(true);
+            try
+            {
+                using (MeterApp app = new MeterApp())
+                {
+                    app.Status("Would you like to read the meter?");
+                    string[] lines = File.ReadAllLines(log);
+                    Assert.Contains(lines, l => l.StartsWith("Send 3F 01"));
+                    Assert.Contains(lines, l => l.StartsWith("Rec 3F 01"));
+                }
+            }
+            finally
+            {
+                comm_log(false);
+            }
+            File.Delete(log);
+            using (MeterApp app = new MeterApp())
+            {
+                app.Status("Would you like to read the meter?");
+                Assert.False(File.Exists(log));
+            }
+        }
+    }
+}
