@@ -85,8 +85,6 @@ namespace MeterView_LL
             // 
             // About
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(416, 214);
             this.ControlBox = false;
             this.Controls.Add(this.lblAppName);

@@ -300,10 +300,9 @@ namespace MeterView_LL
                             if (parseValue.StartsWith("dgv"))
                             {
                                 inputValue += "input\tdisplay\r\n";
-                                // Both grids print CF_PV1ScaleCount rows, so dgvPV2Scale needs at
-                                // least that many rows. Columns 1 and 2 hold input and display,
-                                // and a null cell adds nothing after its tab.
-                                for (m = 0; m < ScrnSup.CF_PV1ScaleCount; m++)
+                                // Each grid prints its own point count. Columns 1 and 2 hold input
+                                // and display, and a null cell adds nothing after its tab.
+                                for (m = 0; m < (parseValue == "dgvScaleData" ? ScrnSup.CF_PV1ScaleCount : ScrnSup.CF_PV2ScaleCount); m++)
                                 {
                                     if (m > 0)
                                         inputValue += "\r\n";
