@@ -176,10 +176,10 @@ namespace MeterView_LL
             // 
             this.lblPwrStat.AutoSize = true;
             this.lblPwrStat.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblPwrStat.Location = new System.Drawing.Point(120, 800);
+            this.lblPwrStat.Location = new System.Drawing.Point(1032, 796);
             this.lblPwrStat.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.lblPwrStat.Name = "lblPwrStat";
-            this.lblPwrStat.Size = new System.Drawing.Size(60, 20);
+            this.lblPwrStat.Size = new System.Drawing.Size(40, 16);
             this.lblPwrStat.TabIndex = 75;
             this.lblPwrStat.Text = "power";
             // 
@@ -187,10 +187,10 @@ namespace MeterView_LL
             // 
             this.lblPulseStat.AutoSize = true;
             this.lblPulseStat.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblPulseStat.Location = new System.Drawing.Point(240, 800);
+            this.lblPulseStat.Location = new System.Drawing.Point(1094, 796);
             this.lblPulseStat.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.lblPulseStat.Name = "lblPulseStat";
-            this.lblPulseStat.Size = new System.Drawing.Size(60, 20);
+            this.lblPulseStat.Size = new System.Drawing.Size(36, 16);
             this.lblPulseStat.TabIndex = 76;
             this.lblPulseStat.Text = "pulse";
             // 
@@ -198,20 +198,20 @@ namespace MeterView_LL
             // 
             this.lblLogStat.AutoSize = true;
             this.lblLogStat.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblLogStat.Location = new System.Drawing.Point(360, 800);
+            this.lblLogStat.Location = new System.Drawing.Point(1156, 796);
             this.lblLogStat.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.lblLogStat.Name = "lblLogStat";
-            this.lblLogStat.Size = new System.Drawing.Size(60, 20);
+            this.lblLogStat.Size = new System.Drawing.Size(30, 16);
             this.lblLogStat.TabIndex = 77;
             this.lblLogStat.Text = "log";
             // 
             // picPwrStat
             // 
             this.picPwrStat.BackColor = System.Drawing.Color.Transparent;
-            this.picPwrStat.Location = new System.Drawing.Point(90, 798);
+            this.picPwrStat.Location = new System.Drawing.Point(1010, 794);
             this.picPwrStat.Margin = new System.Windows.Forms.Padding(4);
             this.picPwrStat.Name = "picPwrStat";
-            this.picPwrStat.Size = new System.Drawing.Size(24, 24);
+            this.picPwrStat.Size = new System.Drawing.Size(20, 20);
             this.picPwrStat.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.picPwrStat.TabIndex = 78;
             this.picPwrStat.TabStop = false;
@@ -219,10 +219,10 @@ namespace MeterView_LL
             // picPulseStat
             // 
             this.picPulseStat.BackColor = System.Drawing.Color.Transparent;
-            this.picPulseStat.Location = new System.Drawing.Point(210, 798);
+            this.picPulseStat.Location = new System.Drawing.Point(1072, 794);
             this.picPulseStat.Margin = new System.Windows.Forms.Padding(4);
             this.picPulseStat.Name = "picPulseStat";
-            this.picPulseStat.Size = new System.Drawing.Size(24, 24);
+            this.picPulseStat.Size = new System.Drawing.Size(20, 20);
             this.picPulseStat.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.picPulseStat.TabIndex = 79;
             this.picPulseStat.TabStop = false;
@@ -230,10 +230,10 @@ namespace MeterView_LL
             // picLogStat
             // 
             this.picLogStat.BackColor = System.Drawing.Color.Transparent;
-            this.picLogStat.Location = new System.Drawing.Point(330, 798);
+            this.picLogStat.Location = new System.Drawing.Point(1134, 794);
             this.picLogStat.Margin = new System.Windows.Forms.Padding(4);
             this.picLogStat.Name = "picLogStat";
-            this.picLogStat.Size = new System.Drawing.Size(24, 24);
+            this.picLogStat.Size = new System.Drawing.Size(20, 20);
             this.picLogStat.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.picLogStat.TabIndex = 80;
             this.picLogStat.TabStop = false;

@@ -11,7 +11,7 @@ namespace MeterView_LL.Tests
     /// </summary>
     public class PrintTests
     {
-        static readonly string PdfDir = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+        static readonly string PdfDir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
 
         static string pdf_text(string file)
         {
