@@ -88,6 +88,16 @@ namespace MeterView_LL.Tests
                 import(app, "picImport", "bad.csv");
                 app.Status("2 to 32 points");
                 Assert.Equal(2, app.Run(f => f.ScrnSup.CF_PV1ScaleCount));
+
+                // a file made for other units
+                lines = File.ReadAllLines(path);
+                lines[6] = "Points,2";
+                lines[8] = "2,19,100";
+                lines[4] = "Units,L";
+                File.WriteAllLines(path, lines);
+                import(app, "picImport", "bad.csv");
+                app.Status("units do not match");
+                Assert.Equal(20.0F, app.Run(f => f.ScrnSup.CF_ScalePV1In(1)));
             }
         }
 
