@@ -98,7 +98,7 @@ namespace MeterView_LL
             // 
             this.label29.AutoSize = true;
             this.label29.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label29.Location = new System.Drawing.Point(338, 290);
+            this.label29.Location = new System.Drawing.Point(338, 465);
             this.label29.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.label29.Name = "label29";
             this.label29.Size = new System.Drawing.Size(90, 20);
@@ -110,7 +110,7 @@ namespace MeterView_LL
             this.lblModelNumber.AutoSize = true;
             this.lblModelNumber.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblModelNumber.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(82)))), ((int)(((byte)(186)))));
-            this.lblModelNumber.Location = new System.Drawing.Point(451, 290);
+            this.lblModelNumber.Location = new System.Drawing.Point(451, 465);
             this.lblModelNumber.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.lblModelNumber.Name = "lblModelNumber";
             this.lblModelNumber.Size = new System.Drawing.Size(71, 20);
@@ -143,7 +143,7 @@ namespace MeterView_LL
             // 
             this.label6.AutoSize = true;
             this.label6.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label6.Location = new System.Drawing.Point(63, 290);
+            this.label6.Location = new System.Drawing.Point(63, 465);
             this.label6.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.label6.Name = "label6";
             this.label6.Size = new System.Drawing.Size(126, 20);
