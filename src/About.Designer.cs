@@ -85,7 +85,7 @@ namespace MeterView_LL
             // 
             // About
             // 
-            this.ClientSize = new System.Drawing.Size(416, 214);
+            this.ClientSize = new System.Drawing.Size(416, 240);
             this.ControlBox = false;
             this.Controls.Add(this.lblAppName);
             this.Controls.Add(this.lblVersion);
