@@ -254,25 +254,29 @@ namespace MeterView_LL.Tests
             }
         }
 
+        /// <summary>
+        /// Enables the initial value of a total ("Total" or "GTotal"), enters it and sets it.
+        /// </summary>
+        static void set_initial(MeterApp app, string total, string value)
+        {
+            app.Click("chkInit" + total + "Enable");
+            app.Do(f => ((TextBox)MeterApp.Field(f, "txtInitial" + total).GetValue(f)).Text = value);
+            app.Click("picInit" + total + "Set");
+            app.Status(total == "Total" ? "write initial total" : "write initial grand total");
+            app.Answer(2);
+        }
+
         [Fact]
         public void Set_initial_total_and_grand_total()
         {
             using (MeterApp app = read_meter())
             {
                 app.Click("picAdvanceOn");
-                app.Click("chkInitTotalEnable");
-                app.Do(f => ((TextBox)MeterApp.Field(f, "txtInitialTotal").GetValue(f)).Text = "1234");
-                app.Click("picInitTotalSet");
-                app.Status("write initial total");
-                app.Answer(2);
+                set_initial(app, "Total", "1234");
                 app.Until(f => SimulatedMeter.Meter.Total >= 1234.0 && SimulatedMeter.Meter.Total < 1300.0);
                 app.Settle();
 
-                app.Click("chkInitGTotalEnable");
-                app.Do(f => ((TextBox)MeterApp.Field(f, "txtInitialGTotal").GetValue(f)).Text = "4321");
-                app.Click("picInitGTotalSet");
-                app.Status("write initial grand total");
-                app.Answer(2);
+                set_initial(app, "GTotal", "4321");
                 app.Until(f => SimulatedMeter.Meter.GTotal >= 4321.0 && SimulatedMeter.Meter.GTotal < 4400.0);
             }
         }
