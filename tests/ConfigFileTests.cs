@@ -10,8 +10,6 @@ namespace MeterView_LL.Tests
     /// </summary>
     public class ConfigFileTests
     {
-        static readonly string MeterData = Path.Combine(MeterApp.ExeDir, "Meter Data");
-
         [Fact]
         public void Start_with_no_meter_loads_the_default_file()
         {
@@ -45,7 +43,7 @@ namespace MeterView_LL.Tests
         [Fact]
         public void A_corrupt_file_is_refused_and_changes_nothing()
         {
-            File.WriteAllText(Path.Combine(MeterData, "corrupt.mve"), "not a configuration");
+            File.WriteAllText(Path.Combine(MeterApp.MeterData, "corrupt.mve"), "not a configuration");
             using (MeterApp app = new MeterApp(meterAttached: false))
             {
                 app.Choose("cboRateDP", 2);

@@ -9,7 +9,7 @@ namespace MeterView_LL.Tests
     /// </summary>
     public class InputScreenTests
     {
-        static MeterApp open_input_screen(string file = null)
+        internal static MeterApp open_input_screen(string file = null)
         {
             MeterApp app = new MeterApp(meterAttached: false);
             app.Status("configuration file has been loaded");

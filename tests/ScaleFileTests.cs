@@ -11,40 +11,17 @@ namespace MeterView_LL.Tests
     /// </summary>
     public class ScaleFileTests
     {
-        static void export(MeterApp app, string button, string file)
-        {
-            File.Delete(Path.Combine(MeterApp.MeterData, file));
-            app.ClickModal(button);
-            app.FileDialog("SaveFileDialog", Path.Combine(MeterApp.MeterData, file));
-            app.Until(f => File.Exists(Path.Combine(MeterApp.MeterData, file)) && !app.Get<bool>(button == "picExport" ? "ExportClickFlag" : "Export2ClickFlag"));
-        }
-
-        static void import(MeterApp app, string button, string file)
-        {
-            app.ClickModal(button);
-            app.FileDialog("LoadFileDialog", Path.Combine(MeterApp.MeterData, file));
-        }
-
-        static MeterApp open_input_screen(string file)
-        {
-            MeterApp app = new MeterApp(meterAttached: false);
-            app.Status("configuration file has been loaded");
-            app.Load(file);
-            app.Click("picKFactOn");
-            return (app);
-        }
-
         [Fact]
         public void Export_then_import_PV1_scale_points()
         {
-            using (MeterApp app = open_input_screen("_MeterDefault.mve"))
+            using (MeterApp app = InputScreenTests.open_input_screen("_MeterDefault.mve"))
             {
                 app.Wait(app.TypeCell("dgvScaleData", 1, 1, "19"));
-                export(app, "picExport", "pv1.csv");
+                app.SaveAs("pv1.csv", "picExport", "ExportClickFlag");
                 app.Wait(app.TypeCell("dgvScaleData", 1, 1, "12"));
                 Assert.Equal(12.0F, app.Run(f => f.ScrnSup.CF_ScalePV1In(1)));
 
-                import(app, "picImport", "pv1.csv");
+                app.Load("pv1.csv", "picImport", "ImportClickFlag");
                 app.Until(f => f.ScrnSup.CF_ScalePV1In(1) == 19.0F);
                 Assert.Equal("19.000", app.Run(f => app.Get<DataGridView>("dgvScaleData").Rows[1].Cells[1].Value.ToString()));
             }
@@ -53,15 +30,15 @@ namespace MeterView_LL.Tests
         [Fact]
         public void Export_then_import_PV2_scale_points()
         {
-            using (MeterApp app = open_input_screen("_MeterDefault_Process.mve"))
+            using (MeterApp app = InputScreenTests.open_input_screen("_MeterDefault_Process.mve"))
             {
                 app.Click("radDualScaleEnable");
                 app.Choose("cboPV2NumPoints", 1);
-                export(app, "picExport2", "pv2.csv");
+                app.SaveAs("pv2.csv", "picExport2", "Export2ClickFlag");
                 app.Choose("cboPV2NumPoints", 0);
                 Assert.Equal(2, app.Run(f => f.ScrnSup.CF_PV2ScaleCount));
 
-                import(app, "picImport2", "pv2.csv");
+                app.Load("pv2.csv", "picImport2", "Import2ClickFlag");
                 app.Until(f => f.ScrnSup.CF_PV2ScaleCount == 3);
                 Assert.Equal(3, app.Run(f => app.Get<DataGridView>("dgvPV2Scale").Rows.Count));
                 Assert.Equal("3", app.Text("cboPV2NumPoints"));
@@ -71,21 +48,21 @@ namespace MeterView_LL.Tests
         [Fact]
         public void A_file_with_a_mistake_is_refused_and_changes_nothing()
         {
-            using (MeterApp app = open_input_screen("_MeterDefault.mve"))
+            using (MeterApp app = InputScreenTests.open_input_screen("_MeterDefault.mve"))
             {
-                export(app, "picExport", "bad.csv");
+                app.SaveAs("bad.csv", "picExport", "ExportClickFlag");
                 string path = Path.Combine(MeterApp.MeterData, "bad.csv");
                 string[] lines = File.ReadAllLines(path);
 
                 lines[8] = "2,twenty,100";
                 File.WriteAllLines(path, lines);
-                import(app, "picImport", "bad.csv");
+                app.Load("bad.csv", "picImport", "ImportClickFlag");
                 app.Status("number error in point 2");
                 Assert.Equal(20.0F, app.Run(f => f.ScrnSup.CF_ScalePV1In(1)));
 
                 lines[6] = "Points,1";
                 File.WriteAllLines(path, lines);
-                import(app, "picImport", "bad.csv");
+                app.Load("bad.csv", "picImport", "ImportClickFlag");
                 app.Status("2 to 32 points");
                 Assert.Equal(2, app.Run(f => f.ScrnSup.CF_PV1ScaleCount));
 
@@ -95,7 +72,7 @@ namespace MeterView_LL.Tests
                 lines[8] = "2,19,100";
                 lines[4] = "Units,L";
                 File.WriteAllLines(path, lines);
-                import(app, "picImport", "bad.csv");
+                app.Load("bad.csv", "picImport", "ImportClickFlag");
                 app.Status("units do not match");
                 Assert.Equal(20.0F, app.Run(f => f.ScrnSup.CF_ScalePV1In(1)));
             }

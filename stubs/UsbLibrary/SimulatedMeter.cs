@@ -77,6 +77,11 @@ namespace UsbLibrary
                     Buffer.BlockCopy(image, FILE_HDR_SIZE + ID_SIZE, Factory, 0, CONFIG_SIZE);
                 }
             }
+            restore_factory();
+        }
+
+        private void restore_factory()
+        {
             Buffer.BlockCopy(Factory, 0, Config, 0, CONFIG_SIZE);
             Buffer.BlockCopy(Factory, 0, Pending, 0, CONFIG_SIZE);
         }
@@ -144,8 +149,7 @@ namespace UsbLibrary
                         }
                         break;
                     case 12:    // FACT_DEFS
-                        Buffer.BlockCopy(Factory, 0, Config, 0, CONFIG_SIZE);
-                        Buffer.BlockCopy(Factory, 0, Pending, 0, CONFIG_SIZE);
+                        restore_factory();
                         break;
                     case 16:    // SET_TOTAL
                         Total = BitConverter.ToDouble(rq, 2);
