@@ -73,6 +73,10 @@ namespace MeterView_LL
             // call overloaded
             show_status(whichSel, locStatus, locTitle, locButtons);
 
+            // start the status timer again, since the overload stops it
+            if (TimeOut != 0)
+                tmrStatus.Start();
+
             // default return
             return 0;
         }
