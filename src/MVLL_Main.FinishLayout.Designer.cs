@@ -33,7 +33,7 @@ namespace MeterView_LL
 
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
-            this.Location = new System.Drawing.Point(CMD_QUEUE_SIZE, CMD_QUEUE_SIZE);
+            this.Location = new System.Drawing.Point(20, 20);
             this.Margin = new System.Windows.Forms.Padding(4);
             this.MaximizeBox = false;
             this.Name = "MVLL_Main";

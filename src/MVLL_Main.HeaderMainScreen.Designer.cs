@@ -70,7 +70,7 @@ namespace MeterView_LL {
             picImage1.Padding = new Padding(10);
             picImage1.Size = new Size(370, 81);
             picImage1.SizeMode = PictureBoxSizeMode.StretchImage;
-            picImage1.TabIndex = CMD_QUEUE_SIZE;
+            picImage1.TabIndex = 20;
             picImage1.TabStop = false;
 			#endregion MVLL_Main picImage1
 
@@ -315,7 +315,7 @@ namespace MeterView_LL {
             label3.Location = new Point(29, 80);
             label3.Margin = new Padding(4, 0, 4, 0);
             label3.Name = "label3";
-            label3.Size = new Size(55, CMD_QUEUE_SIZE);
+            label3.Size = new Size(55, 20);
             label3.TabIndex = 6;
             label3.Text = "status";
 			#endregion MVLL_Main label3
@@ -594,7 +594,7 @@ namespace MeterView_LL {
 
             panBGMax.BorderStyle = BorderStyle.FixedSingle;
             panBGMax.Controls.Add(panBGValue);
-            panBGMax.Location = new Point(4, CMD_QUEUE_SIZE);
+            panBGMax.Location = new Point(4, 20);
             panBGMax.Name = "panBGMax";
             panBGMax.Size = new Size(30, 112);
             panBGMax.TabIndex = 90;
@@ -604,7 +604,7 @@ namespace MeterView_LL {
             panBGValue.BorderStyle = BorderStyle.FixedSingle;
             panBGValue.Location = new Point(0, 37);
             panBGValue.Name = "panBGValue";
-            panBGValue.Size = new Size(30, CMD_QUEUE_SIZE);
+            panBGValue.Size = new Size(30, 20);
             panBGValue.TabIndex = 91;
             panBGValue.Visible = false;
 			#endregion MVLL_Main panMainScreen.panMeterValues.panBarGraph.panBGMax.panBGValue
@@ -968,7 +968,7 @@ namespace MeterView_LL {
             label10.Location = new Point(42, 9);
             label10.Margin = new Padding(4, 0, 4, 0);
             label10.Name = "label10";
-            label10.Size = new Size(120, CMD_QUEUE_SIZE);
+            label10.Size = new Size(120, 20);
             label10.TabIndex = 9;
             label10.Text = "reset functions";
 			#endregion MVLL_Main panMainScreen.panMainReset.label10
@@ -1050,7 +1050,7 @@ namespace MeterView_LL {
             lblKFactLabel.Location = new Point(10, 195);
             lblKFactLabel.Margin = new Padding(4, 0, 4, 0);
             lblKFactLabel.Name = "lblKFactLabel";
-            lblKFactLabel.Size = new Size(106, CMD_QUEUE_SIZE);
+            lblKFactLabel.Size = new Size(106, 20);
             lblKFactLabel.TabIndex = 86;
             lblKFactLabel.Text = "k-factor label";
 			#endregion MVLL_Main panMainScreen.panReadingLabelEdit.lblKFactLabel
@@ -1062,7 +1062,7 @@ namespace MeterView_LL {
             label189.Location = new Point(10, 170);
             label189.Margin = new Padding(4, 0, 4, 0);
             label189.Name = "label189";
-            label189.Size = new Size(76, CMD_QUEUE_SIZE);
+            label189.Size = new Size(76, 20);
             label189.TabIndex = 84;
             label189.Text = "min label";
 			#endregion MVLL_Main panMainScreen.panReadingLabelEdit.label189
@@ -1074,7 +1074,7 @@ namespace MeterView_LL {
             label186.Location = new Point(10, 145);
             label186.Margin = new Padding(4, 0, 4, 0);
             label186.Name = "label186";
-            label186.Size = new Size(80, CMD_QUEUE_SIZE);
+            label186.Size = new Size(80, 20);
             label186.TabIndex = 82;
             label186.Text = "max label";
 			#endregion MVLL_Main panMainScreen.panReadingLabelEdit.label186
@@ -1086,7 +1086,7 @@ namespace MeterView_LL {
             lblLabel4.Location = new Point(10, 120);
             lblLabel4.Margin = new Padding(4, 0, 4, 0);
             lblLabel4.Name = "lblLabel4";
-            lblLabel4.Size = new Size(72, CMD_QUEUE_SIZE);
+            lblLabel4.Size = new Size(72, 20);
             lblLabel4.TabIndex = 80;
             lblLabel4.Text = "GT label";
 			#endregion MVLL_Main panMainScreen.panReadingLabelEdit.lblLabel4
@@ -1098,7 +1098,7 @@ namespace MeterView_LL {
             lblLabel3.Location = new Point(10, 95);
             lblLabel3.Margin = new Padding(4, 0, 4, 0);
             lblLabel3.Name = "lblLabel3";
-            lblLabel3.Size = new Size(81, CMD_QUEUE_SIZE);
+            lblLabel3.Size = new Size(81, 20);
             lblLabel3.TabIndex = 78;
             lblLabel3.Text = "total label";
 			#endregion MVLL_Main panMainScreen.panReadingLabelEdit.lblLabel3
@@ -1110,7 +1110,7 @@ namespace MeterView_LL {
             lblLabel2.Location = new Point(10, 70);
             lblLabel2.Margin = new Padding(4, 0, 4, 0);
             lblLabel2.Name = "lblLabel2";
-            lblLabel2.Size = new Size(104, CMD_QUEUE_SIZE);
+            lblLabel2.Size = new Size(104, 20);
             lblLabel2.TabIndex = 76;
             lblLabel2.Text = "reading label";
 			#endregion MVLL_Main panMainScreen.panReadingLabelEdit.lblLabel2
@@ -1122,7 +1122,7 @@ namespace MeterView_LL {
             label181.Location = new Point(10, 45);
             label181.Margin = new Padding(4, 0, 4, 0);
             label181.Name = "label181";
-            label181.Size = new Size(105, CMD_QUEUE_SIZE);
+            label181.Size = new Size(105, 20);
             label181.TabIndex = 74;
             label181.Text = "readings title";
 			#endregion MVLL_Main panMainScreen.panReadingLabelEdit.label181
@@ -1164,7 +1164,7 @@ namespace MeterView_LL {
             label13.Location = new Point(56, 9);
             label13.Margin = new Padding(4, 0, 4, 0);
             label13.Name = "label13";
-            label13.Size = new Size(93, CMD_QUEUE_SIZE);
+            label13.Size = new Size(93, 20);
             label13.TabIndex = 9;
             label13.Text = "Edit Labels";
 			#endregion MVLL_Main panMainScreen.panReadingLabelEdit.label13
@@ -1200,7 +1200,7 @@ namespace MeterView_LL {
             label59.Location = new Point(4, 25);
             label59.Margin = new Padding(4, 0, 4, 0);
             label59.Name = "label59";
-            label59.Size = new Size(132, CMD_QUEUE_SIZE);
+            label59.Size = new Size(132, 20);
             label59.TabIndex = 60;
             label59.Text = "PC data logging:";
 			#endregion MVLL_Main panMainScreen.panMainLogState.label59
@@ -1227,7 +1227,7 @@ namespace MeterView_LL {
             lblLogMode.Location = new Point(170, 25);
             lblLogMode.Margin = new Padding(4, 0, 4, 0);
             lblLogMode.Name = "lblLogMode";
-            lblLogMode.Size = new Size(112, CMD_QUEUE_SIZE);
+            lblLogMode.Size = new Size(112, 20);
             lblLogMode.TabIndex = 61;
             lblLogMode.Text = "active, 30 sec";
 			#endregion MVLL_Main panMainScreen.panMainLogState.lblLogMode
@@ -1241,7 +1241,7 @@ namespace MeterView_LL {
             lblMAOut.Location = new Point(451, 340);
             lblMAOut.Margin = new Padding(4, 0, 4, 0);
             lblMAOut.Name = "lblMAOut";
-            lblMAOut.Size = new Size(71, CMD_QUEUE_SIZE);
+            lblMAOut.Size = new Size(71, 20);
             lblMAOut.TabIndex = 58;
             lblMAOut.Text = "disabled";
 			#endregion MVLL_Main panMainScreen.lblMAOut
@@ -1253,7 +1253,7 @@ namespace MeterView_LL {
             label19.Location = new Point(338, 340);
             label19.Margin = new Padding(4, 0, 4, 0);
             label19.Name = "label19";
-            label19.Size = new Size(90, CMD_QUEUE_SIZE);
+            label19.Size = new Size(90, 20);
             label19.TabIndex = 57;
             label19.Text = "mA output:";
 			#endregion MVLL_Main panMainScreen.label19
@@ -1266,7 +1266,7 @@ namespace MeterView_LL {
             lblRelay_2.Location = new Point(451, 390);
             lblRelay_2.Margin = new Padding(4, 0, 4, 0);
             lblRelay_2.Name = "lblRelay_2";
-            lblRelay_2.Size = new Size(71, CMD_QUEUE_SIZE);
+            lblRelay_2.Size = new Size(71, 20);
             lblRelay_2.TabIndex = 56;
             lblRelay_2.Text = "disabled";
 			#endregion MVLL_Main panMainScreen.lblRelay_2
@@ -1278,7 +1278,7 @@ namespace MeterView_LL {
             label58.Location = new Point(338, 390);
             label58.Margin = new Padding(4, 0, 4, 0);
             label58.Name = "label58";
-            label58.Size = new Size(64, CMD_QUEUE_SIZE);
+            label58.Size = new Size(64, 20);
             label58.TabIndex = 55;
             label58.Text = "relay 2:";
 			#endregion MVLL_Main panMainScreen.label58
@@ -1291,7 +1291,7 @@ namespace MeterView_LL {
             lblRelay_1.Location = new Point(451, 365);
             lblRelay_1.Margin = new Padding(4, 0, 4, 0);
             lblRelay_1.Name = "lblRelay_1";
-            lblRelay_1.Size = new Size(71, CMD_QUEUE_SIZE);
+            lblRelay_1.Size = new Size(71, 20);
             lblRelay_1.TabIndex = 54;
             lblRelay_1.Text = "disabled";
 			#endregion MVLL_Main panMainScreen.lblRelay_1
@@ -1303,7 +1303,7 @@ namespace MeterView_LL {
             label60.Location = new Point(338, 365);
             label60.Margin = new Padding(4, 0, 4, 0);
             label60.Name = "label60";
-            label60.Size = new Size(64, CMD_QUEUE_SIZE);
+            label60.Size = new Size(64, 20);
             label60.TabIndex = 53;
             label60.Text = "relay 1:";
 			#endregion MVLL_Main panMainScreen.label60
@@ -1316,7 +1316,7 @@ namespace MeterView_LL {
             lblOpenCollect_2.Location = new Point(230, 390);
             lblOpenCollect_2.Margin = new Padding(4, 0, 4, 0);
             lblOpenCollect_2.Name = "lblOpenCollect_2";
-            lblOpenCollect_2.Size = new Size(42, CMD_QUEUE_SIZE);
+            lblOpenCollect_2.Size = new Size(42, 20);
             lblOpenCollect_2.TabIndex = 51;
             lblOpenCollect_2.Text = "OFF";
 			#endregion MVLL_Main panMainScreen.lblOpenCollect_2
@@ -1328,7 +1328,7 @@ namespace MeterView_LL {
             label51.Location = new Point(63, 390);
             label51.Margin = new Padding(4, 0, 4, 0);
             label51.Name = "label51";
-            label51.Size = new Size(133, CMD_QUEUE_SIZE);
+            label51.Size = new Size(133, 20);
             label51.TabIndex = 50;
             label51.Text = "open collector 2:";
 			#endregion MVLL_Main panMainScreen.label51
@@ -1341,7 +1341,7 @@ namespace MeterView_LL {
             lblOpenCollect_1.Location = new Point(230, 365);
             lblOpenCollect_1.Margin = new Padding(4, 0, 4, 0);
             lblOpenCollect_1.Name = "lblOpenCollect_1";
-            lblOpenCollect_1.Size = new Size(42, CMD_QUEUE_SIZE);
+            lblOpenCollect_1.Size = new Size(42, 20);
             lblOpenCollect_1.TabIndex = 49;
             lblOpenCollect_1.Text = "OFF";
 			#endregion MVLL_Main panMainScreen.lblOpenCollect_1

@@ -10,7 +10,7 @@ namespace MeterView_LL
         /// </summary>
         private void InitializeComponentPart3()
         {
-            this.label53.Size = new System.Drawing.Size(126, CMD_QUEUE_SIZE);
+            this.label53.Size = new System.Drawing.Size(126, 20);
             this.label53.TabIndex = 48;
             this.label53.Text = "open collector 1:";
             // 

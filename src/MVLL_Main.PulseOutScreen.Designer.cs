@@ -50,7 +50,7 @@ namespace MeterView_LL
             this.label69.Location = new System.Drawing.Point(17, 210);
             this.label69.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.label69.Name = "label69";
-            this.label69.Size = new System.Drawing.Size(108, CMD_QUEUE_SIZE);
+            this.label69.Size = new System.Drawing.Size(108, 20);
             this.label69.TabIndex = 32;
             this.label69.Text = "decimal point";
             // 
@@ -64,8 +64,8 @@ namespace MeterView_LL
             this.lblTimeSlash.Location = new System.Drawing.Point(127, 63);
             this.lblTimeSlash.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.lblTimeSlash.Name = "lblTimeSlash";
-            this.lblTimeSlash.Size = new System.Drawing.Size(CMD_QUEUE_SIZE, 29);
-            this.lblTimeSlash.TabIndex = CMD_QUEUE_SIZE;
+            this.lblTimeSlash.Size = new System.Drawing.Size(20, 29);
+            this.lblTimeSlash.TabIndex = 20;
             this.lblTimeSlash.Text = "/";
             // 
             // lblDispRateCustUnits
@@ -108,7 +108,7 @@ namespace MeterView_LL
             this.lblDispRateConvFactor.Location = new System.Drawing.Point(17, 154);
             this.lblDispRateConvFactor.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.lblDispRateConvFactor.Name = "lblDispRateConvFactor";
-            this.lblDispRateConvFactor.Size = new System.Drawing.Size(138, CMD_QUEUE_SIZE);
+            this.lblDispRateConvFactor.Size = new System.Drawing.Size(138, 20);
             this.lblDispRateConvFactor.TabIndex = 17;
             this.lblDispRateConvFactor.Text = "conversion factor";
             this.lblDispRateConvFactor.Visible = false;
@@ -137,7 +137,7 @@ namespace MeterView_LL
             this.lblDispRateName.Location = new System.Drawing.Point(17, 98);
             this.lblDispRateName.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.lblDispRateName.Name = "lblDispRateName";
-            this.lblDispRateName.Size = new System.Drawing.Size(82, CMD_QUEUE_SIZE);
+            this.lblDispRateName.Size = new System.Drawing.Size(82, 20);
             this.lblDispRateName.TabIndex = 15;
             this.lblDispRateName.Text = "unit name";
             // 
@@ -179,7 +179,7 @@ namespace MeterView_LL
             this.label48.Location = new System.Drawing.Point(17, 42);
             this.label48.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.label48.Name = "label48";
-            this.label48.Size = new System.Drawing.Size(36, CMD_QUEUE_SIZE);
+            this.label48.Size = new System.Drawing.Size(36, 20);
             this.label48.TabIndex = 12;
             this.label48.Text = "unit";
             // 
@@ -252,7 +252,7 @@ namespace MeterView_LL
             this.lblPOSource.Location = new System.Drawing.Point(200, 582);
             this.lblPOSource.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.lblPOSource.Name = "lblPOSource";
-            this.lblPOSource.Size = new System.Drawing.Size(554, CMD_QUEUE_SIZE);
+            this.lblPOSource.Size = new System.Drawing.Size(554, 20);
             this.lblPOSource.TabIndex = 64;
             this.lblPOSource.Text = "Meter config";
             this.lblPOSource.Visible = false;
@@ -311,7 +311,7 @@ namespace MeterView_LL
             this.label77.Location = new System.Drawing.Point(0, 0);
             this.label77.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.label77.Name = "label77";
-            this.label77.Size = new System.Drawing.Size(97, CMD_QUEUE_SIZE);
+            this.label77.Size = new System.Drawing.Size(97, 20);
             this.label77.TabIndex = 55;
             this.label77.Text = "reset action";
             // 
@@ -355,7 +355,7 @@ namespace MeterView_LL
             this.lblPOutCount2.Location = new System.Drawing.Point(0, 0);
             this.lblPOutCount2.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.lblPOutCount2.Name = "lblPOutCount2";
-            this.lblPOutCount2.Size = new System.Drawing.Size(84, CMD_QUEUE_SIZE);
+            this.lblPOutCount2.Size = new System.Drawing.Size(84, 20);
             this.lblPOutCount2.TabIndex = 37;
             this.lblPOutCount2.Text = "rate count";
             // 
@@ -406,7 +406,7 @@ namespace MeterView_LL
             this.label113.Location = new System.Drawing.Point(0, 0);
             this.label113.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.label113.Name = "label113";
-            this.label113.Size = new System.Drawing.Size(51, CMD_QUEUE_SIZE);
+            this.label113.Size = new System.Drawing.Size(51, 20);
             this.label113.TabIndex = 68;
             this.label113.Text = "alarm";
             // 
@@ -526,7 +526,7 @@ namespace MeterView_LL
             this.lblPOutOffDelay2.Location = new System.Drawing.Point(0, 55);
             this.lblPOutOffDelay2.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.lblPOutOffDelay2.Name = "lblPOutOffDelay2";
-            this.lblPOutOffDelay2.Size = new System.Drawing.Size(72, CMD_QUEUE_SIZE);
+            this.lblPOutOffDelay2.Size = new System.Drawing.Size(72, 20);
             this.lblPOutOffDelay2.TabIndex = 63;
             this.lblPOutOffDelay2.Text = "off delay";
             // 
@@ -538,7 +538,7 @@ namespace MeterView_LL
             this.lblPOutOnDelay2.Location = new System.Drawing.Point(0, 0);
             this.lblPOutOnDelay2.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.lblPOutOnDelay2.Name = "lblPOutOnDelay2";
-            this.lblPOutOnDelay2.Size = new System.Drawing.Size(71, CMD_QUEUE_SIZE);
+            this.lblPOutOnDelay2.Size = new System.Drawing.Size(71, 20);
             this.lblPOutOnDelay2.TabIndex = 61;
             this.lblPOutOnDelay2.Text = "on delay";
             // 
@@ -564,7 +564,7 @@ namespace MeterView_LL
             this.label50.Location = new System.Drawing.Point(1, 56);
             this.label50.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.label50.Name = "label50";
-            this.label50.Size = new System.Drawing.Size(64, CMD_QUEUE_SIZE);
+            this.label50.Size = new System.Drawing.Size(64, 20);
             this.label50.TabIndex = 66;
             this.label50.Text = "on time";
             // 
@@ -604,7 +604,7 @@ namespace MeterView_LL
             this.label108.Location = new System.Drawing.Point(1, 1);
             this.label108.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.label108.Name = "label108";
-            this.label108.Size = new System.Drawing.Size(65, CMD_QUEUE_SIZE);
+            this.label108.Size = new System.Drawing.Size(65, 20);
             this.label108.TabIndex = 68;
             this.label108.Text = "off time";
             // 
@@ -658,7 +658,7 @@ namespace MeterView_LL
             this.lblPOutSet2.Location = new System.Drawing.Point(0, 0);
             this.lblPOutSet2.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.lblPOutSet2.Name = "lblPOutSet2";
-            this.lblPOutSet2.Size = new System.Drawing.Size(73, CMD_QUEUE_SIZE);
+            this.lblPOutSet2.Size = new System.Drawing.Size(73, 20);
             this.lblPOutSet2.TabIndex = 22;
             this.lblPOutSet2.Text = "set point";
             // 
@@ -684,7 +684,7 @@ namespace MeterView_LL
             this.lblPOutReset2.Location = new System.Drawing.Point(0, 55);
             this.lblPOutReset2.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.lblPOutReset2.Name = "lblPOutReset2";
-            this.lblPOutReset2.Size = new System.Drawing.Size(88, CMD_QUEUE_SIZE);
+            this.lblPOutReset2.Size = new System.Drawing.Size(88, 20);
             this.lblPOutReset2.TabIndex = 24;
             this.lblPOutReset2.Text = "reset point";
             // 
@@ -804,7 +804,7 @@ namespace MeterView_LL
             this.lblPOutFunction2.Location = new System.Drawing.Point(277, 42);
             this.lblPOutFunction2.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.lblPOutFunction2.Name = "lblPOutFunction2";
-            this.lblPOutFunction2.Size = new System.Drawing.Size(113, CMD_QUEUE_SIZE);
+            this.lblPOutFunction2.Size = new System.Drawing.Size(113, 20);
             this.lblPOutFunction2.TabIndex = 15;
             this.lblPOutFunction2.Text = "pulse function";
             this.lblPOutFunction2.Visible = false;
@@ -840,7 +840,7 @@ namespace MeterView_LL
             this.label98.Location = new System.Drawing.Point(28, 45);
             this.label98.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.label98.Name = "label98";
-            this.label98.Size = new System.Drawing.Size(91, CMD_QUEUE_SIZE);
+            this.label98.Size = new System.Drawing.Size(91, 20);
             this.label98.TabIndex = 12;
             this.label98.Text = "output type";
             // 
@@ -923,7 +923,7 @@ namespace MeterView_LL
             this.label43.Location = new System.Drawing.Point(0, 0);
             this.label43.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.label43.Name = "label43";
-            this.label43.Size = new System.Drawing.Size(97, CMD_QUEUE_SIZE);
+            this.label43.Size = new System.Drawing.Size(97, 20);
             this.label43.TabIndex = 55;
             this.label43.Text = "reset action";
             // 
@@ -981,7 +981,7 @@ namespace MeterView_LL
             this.lblPOutCount1.Location = new System.Drawing.Point(0, 0);
             this.lblPOutCount1.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.lblPOutCount1.Name = "lblPOutCount1";
-            this.lblPOutCount1.Size = new System.Drawing.Size(84, CMD_QUEUE_SIZE);
+            this.lblPOutCount1.Size = new System.Drawing.Size(84, 20);
             this.lblPOutCount1.TabIndex = 37;
             this.lblPOutCount1.Text = "rate count";
             // 
@@ -1018,7 +1018,7 @@ namespace MeterView_LL
             this.label109.Location = new System.Drawing.Point(0, 0);
             this.label109.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.label109.Name = "label109";
-            this.label109.Size = new System.Drawing.Size(51, CMD_QUEUE_SIZE);
+            this.label109.Size = new System.Drawing.Size(51, 20);
             this.label109.TabIndex = 67;
             this.label109.Text = "alarm";
             // 
@@ -1124,7 +1124,7 @@ namespace MeterView_LL
             this.lblPOutOffDelay1.Location = new System.Drawing.Point(0, 55);
             this.lblPOutOffDelay1.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.lblPOutOffDelay1.Name = "lblPOutOffDelay1";
-            this.lblPOutOffDelay1.Size = new System.Drawing.Size(72, CMD_QUEUE_SIZE);
+            this.lblPOutOffDelay1.Size = new System.Drawing.Size(72, 20);
             this.lblPOutOffDelay1.TabIndex = 32;
             this.lblPOutOffDelay1.Text = "off delay";
             // 
@@ -1136,7 +1136,7 @@ namespace MeterView_LL
             this.lblPOutOnDelay1.Location = new System.Drawing.Point(0, 0);
             this.lblPOutOnDelay1.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.lblPOutOnDelay1.Name = "lblPOutOnDelay1";
-            this.lblPOutOnDelay1.Size = new System.Drawing.Size(71, CMD_QUEUE_SIZE);
+            this.lblPOutOnDelay1.Size = new System.Drawing.Size(71, 20);
             this.lblPOutOnDelay1.TabIndex = 30;
             this.lblPOutOnDelay1.Text = "on delay";
             // 
@@ -1176,7 +1176,7 @@ namespace MeterView_LL
             this.label46.Location = new System.Drawing.Point(1, 56);
             this.label46.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.label46.Name = "label46";
-            this.label46.Size = new System.Drawing.Size(64, CMD_QUEUE_SIZE);
+            this.label46.Size = new System.Drawing.Size(64, 20);
             this.label46.TabIndex = 66;
             this.label46.Text = "on time";
             // 
@@ -1216,7 +1216,7 @@ namespace MeterView_LL
             this.label32.Location = new System.Drawing.Point(1, 1);
             this.label32.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.label32.Name = "label32";
-            this.label32.Size = new System.Drawing.Size(65, CMD_QUEUE_SIZE);
+            this.label32.Size = new System.Drawing.Size(65, 20);
             this.label32.TabIndex = 68;
             this.label32.Text = "off time";
             // 
@@ -1270,7 +1270,7 @@ namespace MeterView_LL
             this.lblPOutSet1.Location = new System.Drawing.Point(0, 0);
             this.lblPOutSet1.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.lblPOutSet1.Name = "lblPOutSet1";
-            this.lblPOutSet1.Size = new System.Drawing.Size(73, CMD_QUEUE_SIZE);
+            this.lblPOutSet1.Size = new System.Drawing.Size(73, 20);
             this.lblPOutSet1.TabIndex = 22;
             this.lblPOutSet1.Text = "set point";
             // 
@@ -1296,7 +1296,7 @@ namespace MeterView_LL
             this.lblPOutReset1.Location = new System.Drawing.Point(0, 55);
             this.lblPOutReset1.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.lblPOutReset1.Name = "lblPOutReset1";
-            this.lblPOutReset1.Size = new System.Drawing.Size(88, CMD_QUEUE_SIZE);
+            this.lblPOutReset1.Size = new System.Drawing.Size(88, 20);
             this.lblPOutReset1.TabIndex = 24;
             this.lblPOutReset1.Text = "reset point";
             // 

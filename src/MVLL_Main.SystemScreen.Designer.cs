@@ -9,7 +9,7 @@ namespace MeterView_LL
             label123.Location = new System.Drawing.Point(30, 50);
             label123.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             label123.Name = "label123";
-            label123.Size = new System.Drawing.Size(61, CMD_QUEUE_SIZE);
+            label123.Size = new System.Drawing.Size(61, 20);
             label123.TabIndex = 43;
             label123.Text = "F1 Key";
             // 
@@ -71,7 +71,7 @@ namespace MeterView_LL
             label102.Location = new System.Drawing.Point(26, 6);
             label102.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             label102.Name = "label102";
-            label102.Size = new System.Drawing.Size(84, CMD_QUEUE_SIZE);
+            label102.Size = new System.Drawing.Size(84, 20);
             label102.TabIndex = 45;
             label102.Text = "total reset";
             // 
@@ -95,7 +95,7 @@ namespace MeterView_LL
             label101.Location = new System.Drawing.Point(26, 38);
             label101.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             label101.Name = "label101";
-            label101.Size = new System.Drawing.Size(75, CMD_QUEUE_SIZE);
+            label101.Size = new System.Drawing.Size(75, 20);
             label101.TabIndex = 47;
             label101.Text = "GT reset";
             // 
@@ -106,7 +106,7 @@ namespace MeterView_LL
             lblGTotalPWAD.Location = new System.Drawing.Point(127, 38);
             lblGTotalPWAD.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             lblGTotalPWAD.Name = "lblGTotalPWAD";
-            lblGTotalPWAD.Size = new System.Drawing.Size(75, CMD_QUEUE_SIZE);
+            lblGTotalPWAD.Size = new System.Drawing.Size(75, 20);
             lblGTotalPWAD.TabIndex = 51;
             lblGTotalPWAD.Text = "unlocked";
             // 
@@ -117,7 +117,7 @@ namespace MeterView_LL
             lblTotalPWAD.Location = new System.Drawing.Point(127, 6);
             lblTotalPWAD.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             lblTotalPWAD.Name = "lblTotalPWAD";
-            lblTotalPWAD.Size = new System.Drawing.Size(75, CMD_QUEUE_SIZE);
+            lblTotalPWAD.Size = new System.Drawing.Size(75, 20);
             lblTotalPWAD.TabIndex = 49;
             lblTotalPWAD.Text = "unlocked";
             // 
@@ -128,7 +128,7 @@ namespace MeterView_LL
             lblMainPWAD.Location = new System.Drawing.Point(128, 50);
             lblMainPWAD.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             lblMainPWAD.Name = "lblMainPWAD";
-            lblMainPWAD.Size = new System.Drawing.Size(75, CMD_QUEUE_SIZE);
+            lblMainPWAD.Size = new System.Drawing.Size(75, 20);
             lblMainPWAD.TabIndex = 50;
             lblMainPWAD.Text = "unlocked";
             // 
@@ -152,7 +152,7 @@ namespace MeterView_LL
             label103.Location = new System.Drawing.Point(27, 50);
             label103.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             label103.Name = "label103";
-            label103.Size = new System.Drawing.Size(45, CMD_QUEUE_SIZE);
+            label103.Size = new System.Drawing.Size(45, 20);
             label103.TabIndex = 43;
             label103.Text = "main";
             // 
@@ -174,7 +174,7 @@ namespace MeterView_LL
             lblAdvSource.Location = new System.Drawing.Point(200, 582);
             lblAdvSource.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             lblAdvSource.Name = "lblAdvSource";
-            lblAdvSource.Size = new System.Drawing.Size(554, CMD_QUEUE_SIZE);
+            lblAdvSource.Size = new System.Drawing.Size(554, 20);
             lblAdvSource.TabIndex = 66;
             lblAdvSource.Text = "Meter config";
             lblAdvSource.Visible = false;
@@ -304,7 +304,7 @@ namespace MeterView_LL
             label84.Location = new System.Drawing.Point(23, 115);
             label84.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             label84.Name = "label84";
-            label84.Size = new System.Drawing.Size(62, CMD_QUEUE_SIZE);
+            label84.Size = new System.Drawing.Size(62, 20);
             label84.TabIndex = 41;
             label84.Text = "bypass";
             // 
@@ -316,7 +316,7 @@ namespace MeterView_LL
             label83.Location = new System.Drawing.Point(23, 83);
             label83.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             label83.Name = "label83";
-            label83.Size = new System.Drawing.Size(42, CMD_QUEUE_SIZE);
+            label83.Size = new System.Drawing.Size(42, 20);
             label83.TabIndex = 40;
             label83.Text = "filter";
             // 
@@ -353,7 +353,7 @@ namespace MeterView_LL
             label135.Location = new System.Drawing.Point(23, 15);
             label135.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             label135.Name = "label135";
-            label135.Size = new System.Drawing.Size(51, CMD_QUEUE_SIZE);
+            label135.Size = new System.Drawing.Size(51, 20);
             label135.TabIndex = 9;
             label135.Text = "cutoff";
             // 
@@ -490,7 +490,7 @@ namespace MeterView_LL
             label96.Location = new System.Drawing.Point(24, 236);
             label96.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             label96.Name = "label96";
-            label96.Size = new System.Drawing.Size(76, CMD_QUEUE_SIZE);
+            label96.Size = new System.Drawing.Size(76, 20);
             label96.TabIndex = 60;
             label96.Text = "initial GT";
             // 
@@ -501,7 +501,7 @@ namespace MeterView_LL
             label97.Location = new System.Drawing.Point(23, 204);
             label97.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             label97.Name = "label97";
-            label97.Size = new System.Drawing.Size(68, CMD_QUEUE_SIZE);
+            label97.Size = new System.Drawing.Size(68, 20);
             label97.TabIndex = 59;
             label97.Text = "GT limit";
             // 
@@ -512,7 +512,7 @@ namespace MeterView_LL
             label100.Location = new System.Drawing.Point(23, 172);
             label100.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             label100.Name = "label100";
-            label100.Size = new System.Drawing.Size(75, CMD_QUEUE_SIZE);
+            label100.Size = new System.Drawing.Size(75, 20);
             label100.TabIndex = 57;
             label100.Text = "GT reset";
             // 
@@ -561,7 +561,7 @@ namespace MeterView_LL
             label95.Location = new System.Drawing.Point(24, 104);
             label95.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             label95.Name = "label95";
-            label95.Size = new System.Drawing.Size(85, CMD_QUEUE_SIZE);
+            label95.Size = new System.Drawing.Size(85, 20);
             label95.TabIndex = 53;
             label95.Text = "initial total";
             // 
@@ -572,7 +572,7 @@ namespace MeterView_LL
             label94.Location = new System.Drawing.Point(23, 72);
             label94.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             label94.Name = "label94";
-            label94.Size = new System.Drawing.Size(77, CMD_QUEUE_SIZE);
+            label94.Size = new System.Drawing.Size(77, 20);
             label94.TabIndex = 52;
             label94.Text = "total limit";
             // 
@@ -618,7 +618,7 @@ namespace MeterView_LL
             label93.Location = new System.Drawing.Point(23, 40);
             label93.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             label93.Name = "label93";
-            label93.Size = new System.Drawing.Size(84, CMD_QUEUE_SIZE);
+            label93.Size = new System.Drawing.Size(84, 20);
             label93.TabIndex = 50;
             label93.Text = "total reset";
             // 
@@ -782,7 +782,7 @@ namespace MeterView_LL
             chkBacklight2.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             chkBacklight2.Name = "chkBacklight2";
             chkBacklight2.Size = new System.Drawing.Size(18, 17);
-            chkBacklight2.TabIndex = CMD_QUEUE_SIZE;
+            chkBacklight2.TabIndex = 20;
             chkBacklight2.UseVisualStyleBackColor = true;
             chkBacklight2.Click += new System.EventHandler(this.chkBacklight2_Click);
             // 
@@ -840,7 +840,7 @@ namespace MeterView_LL
             lblSysSource.Location = new System.Drawing.Point(200, 582);
             lblSysSource.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             lblSysSource.Name = "lblSysSource";
-            lblSysSource.Size = new System.Drawing.Size(554, CMD_QUEUE_SIZE);
+            lblSysSource.Size = new System.Drawing.Size(554, 20);
             lblSysSource.TabIndex = 66;
             lblSysSource.Text = "Meter config";
             lblSysSource.Visible = false;
@@ -892,7 +892,7 @@ namespace MeterView_LL
             label211.Location = new System.Drawing.Point(27, 148);
             label211.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             label211.Name = "label211";
-            label211.Size = new System.Drawing.Size(91, CMD_QUEUE_SIZE);
+            label211.Size = new System.Drawing.Size(91, 20);
             label211.TabIndex = 48;
             label211.Text = "system tag";
             // 
@@ -926,7 +926,7 @@ namespace MeterView_LL
             label2.Location = new System.Drawing.Point(27, 96);
             label2.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             label2.Name = "label2";
-            label2.Size = new System.Drawing.Size(133, CMD_QUEUE_SIZE);
+            label2.Size = new System.Drawing.Size(133, 20);
             label2.TabIndex = 45;
             label2.Text = "firmware version";
             // 
@@ -948,7 +948,7 @@ namespace MeterView_LL
             label9.Location = new System.Drawing.Point(27, 44);
             label9.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             label9.Name = "label9";
-            label9.Size = new System.Drawing.Size(101, CMD_QUEUE_SIZE);
+            label9.Size = new System.Drawing.Size(101, 20);
             label9.TabIndex = 43;
             label9.Text = "SFT number";
             // 
@@ -1051,7 +1051,7 @@ namespace MeterView_LL
             chkBatterySymbol.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             chkBatterySymbol.Name = "chkBatterySymbol";
             chkBatterySymbol.Size = new System.Drawing.Size(18, 17);
-            chkBatterySymbol.TabIndex = CMD_QUEUE_SIZE;
+            chkBatterySymbol.TabIndex = 20;
             chkBatterySymbol.UseVisualStyleBackColor = true;
             chkBatterySymbol.Click += new System.EventHandler(this.chkBatterySymbol_Click);
             // 
@@ -1154,7 +1154,7 @@ namespace MeterView_LL
             label166.Location = new System.Drawing.Point(183, 44);
             label166.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             label166.Name = "label166";
-            label166.Size = new System.Drawing.Size(79, CMD_QUEUE_SIZE);
+            label166.Size = new System.Drawing.Size(79, 20);
             label166.TabIndex = 38;
             label166.Text = "baud rate";
             // 
@@ -1165,7 +1165,7 @@ namespace MeterView_LL
             label150.Location = new System.Drawing.Point(24, 148);
             label150.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             label150.Name = "label150";
-            label150.Size = new System.Drawing.Size(50, CMD_QUEUE_SIZE);
+            label150.Size = new System.Drawing.Size(50, 20);
             label150.TabIndex = 35;
             label150.Text = "parity";
             // 
@@ -1191,7 +1191,7 @@ namespace MeterView_LL
             label153.Location = new System.Drawing.Point(24, 96);
             label153.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             label153.Name = "label153";
-            label153.Size = new System.Drawing.Size(114, CMD_QUEUE_SIZE);
+            label153.Size = new System.Drawing.Size(114, 20);
             label153.TabIndex = 33;
             label153.Text = "transmit delay";
             // 
