@@ -24,7 +24,7 @@ namespace MeterView_LL
             // Column 1 holds input values and the other columns hold display values. The box Name
             // is set before handle_numeric_entry, which receives the box; it differs by column and
             // by PV2 source.
-            if (cellX == (int)1)
+            if (cellX == 1)
             {
                 if (ScrnSup.CF_PV2Source == 0)
                     currentPV2TextBox.Name = "currentPV2TextBox";
@@ -41,7 +41,7 @@ namespace MeterView_LL
             // box.
             if (result == 0 )
             {
-                if (cellX == (int)1)
+                if (cellX == 1)
                 {
                     if (ScrnSup.CF_PV2Source == 0)
                         ScrnSup.CF_ScaleSetInputPV2(float.Parse(currentPV2TextBox.Text), (byte)cellY);
@@ -50,7 +50,7 @@ namespace MeterView_LL
                         // With a nonzero PV2 source, PV1's units settings decide the parse.
                         // Feet-and-inches text goes to CF_ScaleSetInputPV2, and anything else goes
                         // to the S1 table.
-                        if ((ScrnSup.CF_PV1UnitsType == (int)1) && (ScrnSup.CF_PV1ScaleUnits == (int)2))
+                        if ((ScrnSup.CF_PV1UnitsType == (byte)ScreenSupport.CF_UnitsType.INCHES) && (ScrnSup.CF_PV1ScaleUnits == (byte)ScreenSupport.UnitsType.FTIN))
                             ScrnSup.CF_ScaleSetInputPV2(ftin_text_to_float(currentPV2TextBox.Text), (byte)cellY);
                         else
                             ScrnSup.CF_ScaleSetInputPV2S1(float.Parse(currentPV2TextBox.Text), (byte)cellY);
@@ -60,7 +60,7 @@ namespace MeterView_LL
                 {
                     // Feet-and-inches display text is stored as a base value. Other text is parsed
                     // as a plain float.
-                    if ((ScrnSup.CF_PV2UnitsType == (int)1) && (ScrnSup.CF_PV2ScaleUnits == (int)2))
+                    if ((ScrnSup.CF_PV2UnitsType == (byte)ScreenSupport.CF_UnitsType.INCHES) && (ScrnSup.CF_PV2ScaleUnits == (byte)ScreenSupport.UnitsType.FTIN))
                         ScrnSup.CF_ScaleSetDispPV2Base(ftin_text_to_float(currentPV2TextBox.Text), (byte)cellY);
                     else
                         ScrnSup.CF_ScaleSetDisplayPV2(float.Parse(currentPV2TextBox.Text), (byte)cellY);
@@ -80,7 +80,7 @@ namespace MeterView_LL
             int cellY = dgvPV2Scale.CurrentCell.RowIndex;
             int cellX = dgvPV2Scale.CurrentCell.ColumnIndex;
 
-            if (cellX == (int)1)
+            if (cellX == 1)
             {
                 if (ScrnSup.CF_PV2Source == 0)
                     currentPV2TextBox.Name = "currentPV2TextBox";
@@ -94,13 +94,13 @@ namespace MeterView_LL
             // lost when focus moves.
             if (handle_numeric_entry(currentPV2TextBox, (char)13) == 0)
             {
-                if (cellX == (int)1)
+                if (cellX == 1)
                 {
                     if (ScrnSup.CF_PV2Source == 0)
                         ScrnSup.CF_ScaleSetInputPV2(float.Parse(currentPV2TextBox.Text), (byte)cellY);
                     else
                     {
-                        if ((ScrnSup.CF_PV1UnitsType == (int)1) && (ScrnSup.CF_PV1ScaleUnits == (int)2))
+                        if ((ScrnSup.CF_PV1UnitsType == (byte)ScreenSupport.CF_UnitsType.INCHES) && (ScrnSup.CF_PV1ScaleUnits == (byte)ScreenSupport.UnitsType.FTIN))
                             ScrnSup.CF_ScaleSetInputPV2(ftin_text_to_float(currentPV2TextBox.Text), (byte)cellY);
                         else
                             ScrnSup.CF_ScaleSetInputPV2S1(float.Parse(currentPV2TextBox.Text), (byte)cellY);
@@ -108,7 +108,7 @@ namespace MeterView_LL
                 }
                 else
                 {
-                    if ((ScrnSup.CF_PV2UnitsType == (int)1) && (ScrnSup.CF_PV2ScaleUnits == (int)2))
+                    if ((ScrnSup.CF_PV2UnitsType == (byte)ScreenSupport.CF_UnitsType.INCHES) && (ScrnSup.CF_PV2ScaleUnits == (byte)ScreenSupport.UnitsType.FTIN))
                         ScrnSup.CF_ScaleSetDispPV2Base(ftin_text_to_float(currentPV2TextBox.Text), (byte)cellY);
                     else
                         ScrnSup.CF_ScaleSetDisplayPV2(float.Parse(currentPV2TextBox.Text), (byte)cellY);
@@ -136,7 +136,7 @@ namespace MeterView_LL
                 int cellY = dgvPV2Scale.CurrentCell.RowIndex;
                 int cellX = dgvPV2Scale.CurrentCell.ColumnIndex;
 
-                if (cellX == (int)1)
+                if (cellX == 1)
                 {
                     if (ScrnSup.CF_PV2Source == 0)
                         currentPV2TextBox.Name = "currentPV2TextBox";
@@ -148,13 +148,13 @@ namespace MeterView_LL
 
                 if (handle_numeric_entry(currentPV2TextBox, (char)13) == 0)
                 {
-                    if (cellX == (int)1)
+                    if (cellX == 1)
                     {
                         if (ScrnSup.CF_PV2Source == 0)
                             ScrnSup.CF_ScaleSetInputPV2(float.Parse(currentPV2TextBox.Text), (byte)cellY);
                         else
                         {
-                            if ((ScrnSup.CF_PV1UnitsType == (int)1) && (ScrnSup.CF_PV1ScaleUnits == (int)2))
+                            if ((ScrnSup.CF_PV1UnitsType == (byte)ScreenSupport.CF_UnitsType.INCHES) && (ScrnSup.CF_PV1ScaleUnits == (byte)ScreenSupport.UnitsType.FTIN))
                                 ScrnSup.CF_ScaleSetInputPV2(ftin_text_to_float(currentPV2TextBox.Text), (byte)cellY);
                             else
                                 ScrnSup.CF_ScaleSetInputPV2S1(float.Parse(currentPV2TextBox.Text), (byte)cellY);
@@ -162,7 +162,7 @@ namespace MeterView_LL
                     }
                     else
                     {
-                        if ((ScrnSup.CF_PV2UnitsType == (int)1) && (ScrnSup.CF_PV2ScaleUnits == (int)2))
+                        if ((ScrnSup.CF_PV2UnitsType == (byte)ScreenSupport.CF_UnitsType.INCHES) && (ScrnSup.CF_PV2ScaleUnits == (byte)ScreenSupport.UnitsType.FTIN))
                             ScrnSup.CF_ScaleSetDispPV2Base(ftin_text_to_float(currentPV2TextBox.Text), (byte)cellY);
                         else
                             ScrnSup.CF_ScaleSetDisplayPV2(float.Parse(currentPV2TextBox.Text), (byte)cellY);
@@ -581,7 +581,7 @@ namespace MeterView_LL
                                     // and model change.
                                     if (HIDServ.CmdResponse[1] == (byte)HIDService.HIDCommand.CMD_CHANGE_PW)
                                     {
-                                        if (ShowStatus != (frmStatus) null)
+                                        if (ShowStatus != null)
                                             ShowStatus.close_status();
 
                                         ShowStatus.show_status("Password Change Success", "Status", 5);
@@ -597,7 +597,7 @@ namespace MeterView_LL
 
                                     clear_cmd_images();
 
-                                    if (ShowStatus != (frmStatus) null)
+                                    if (ShowStatus != null)
                                         ShowStatus.close_status();
 
                                     ReadClickFlag = false;
@@ -622,7 +622,7 @@ namespace MeterView_LL
 
                                 case HID_CMD_LIST.HCL_WRITE_CONFIG:
                                     clear_cmd_images();
-                                    if (ShowStatus != (frmStatus) null)
+                                    if (ShowStatus != null)
                                         ShowStatus.close_status();
 
                                     if (PWChangeFlag)

@@ -9,7 +9,7 @@ namespace MeterView_LL
 {
     public partial class MVLL_Main : Form
     {
-        public static readonly byte[] NULL_PW = { (byte)0, (byte)0, (byte)0, (byte)0 };
+        public static readonly byte[] NULL_PW = { 0, 0, 0, 0 };
 
         /// <summary>
         /// Copies every edit that the entry handlers accept into ScrnSup. A box is written only

@@ -747,7 +747,7 @@ namespace MeterView_LL
                 // Every edit field gets the same Name, and Tag carries the index i.
                 LabelEditField[i].Name = "LabelEditField";
                 LabelEditField[i].Text = LastUseData.LastData.ReadingLabels[i];
-                LabelEditField[i].Tag = (object)i;
+                LabelEditField[i].Tag = i;
                 LabelEditField[i].Height = (int)(22d * HeightFactor);
                 LabelEditField[i].Width = (int)(119d * WidthFactor);
                 // Unscaled positions are x 127 and y 45 + 25 * i, so field 6 sits at y 195 before
@@ -767,7 +767,7 @@ namespace MeterView_LL
                 reading_labels[i] = new Label();
                 reading_labels[i].Visible = true;
                 reading_labels[i].Text = LastUseData.LastData.ReadingLabels[i];
-                reading_labels[i].Tag = (object)i;
+                reading_labels[i].Tag = i;
                 reading_labels[i].AutoSize = true;
                 if (i == 0)  // make the first label a little bigger to accept the long GROSS TOTAL label.
                 {
@@ -789,7 +789,7 @@ namespace MeterView_LL
                     reading_values[i] = new Label();
                     reading_values[i].Visible = true;
                     reading_values[i].Text = "-";
-                    reading_values[(i)].Tag = (object)i;
+                    reading_values[(i)].Tag = i;
                     reading_values[i].AutoSize = false;
                     reading_values[i].Height = (int)(22d * HeightFactor);
                     reading_values[i].Width = (int)(230d * WidthFactor);
