@@ -12,11 +12,12 @@ namespace MeterView_LL.Tests
     public class MeterJobTests
     {
         /// <summary>
-        /// Starts with the meter attached and answers the read prompt with OK.
+        /// Starts with the meter attached (locked when it has a password) and answers the read
+        /// prompt with OK.
         /// </summary>
-        static MeterApp read_meter()
+        static MeterApp read_meter(uint password = 0)
         {
-            MeterApp app = new MeterApp();
+            MeterApp app = new MeterApp(meterPassword: password);
             app.Status("Would you like to read the meter?");
             app.Answer(2);
             app.Settle();
@@ -136,8 +137,7 @@ namespace MeterView_LL.Tests
         [Fact]
         public void A_locked_meter_asks_for_its_password_before_apply_and_refuses_a_wrong_one()
         {
-            SimulatedMeter.Meter = new SimulatedMeter();
-            using (MeterApp app = read_meter_locked(1234))
+            using (MeterApp app = read_meter(1234))
             {
                 apply_rate_dp(app, 3);
                 app.Status("Enter Main password");
@@ -151,15 +151,6 @@ namespace MeterView_LL.Tests
                 app.Status("Configuration Save Success");
                 Assert.Equal(3, SimulatedMeter.Meter.Config[96]);
             }
-        }
-
-        static MeterApp read_meter_locked(uint password)
-        {
-            MeterApp app = new MeterApp(meterPassword: password);
-            app.Status("Would you like to read the meter?");
-            app.Answer(2);
-            app.Settle();
-            return (app);
         }
 
         [Fact]
