@@ -491,7 +491,7 @@ namespace MeterView_LL
 					ScrnSup.CF_PV1OC1PulseFact = factor;
 				} else if (cboPOutFunction1.Text.Contains ("PV2")) {
 					ScrnSup.CF_PV2OC1PulseFact = factor;
-				} else if (cboPOutFunction1.Text.Contains ("gtotal")) {
+				} else if ((cboPOutFunction1.Text.Contains ("gtotal")) || (cboPOutFunction1.Text.Contains ("grand total"))) {
 					ScrnSup.CF_GTotalOC1PulseFact = factor;
 				} else if (cboPOutFunction1.Text.Contains ("total")) {
 					ScrnSup.CF_TotalOC1PulseFact = factor;
@@ -503,7 +503,7 @@ namespace MeterView_LL
 					ScrnSup.CF_PV1OC2PulseFact = factor;
 				} else if (cboPOutFunction2.Text.Contains ("PV2")) {
 					ScrnSup.CF_PV2OC2PulseFact = factor;
-				} else if (cboPOutFunction2.Text.Contains ("gtotal")) {
+				} else if ((cboPOutFunction2.Text.Contains ("gtotal")) || (cboPOutFunction2.Text.Contains ("grand total"))) {
 					ScrnSup.CF_GTotalOC2PulseFact = factor;
 				} else if (cboPOutFunction2.Text.Contains ("total")) {
 					ScrnSup.CF_TotalOC2PulseFact = factor;
@@ -522,7 +522,7 @@ namespace MeterView_LL
 					return ScrnSup.CF_PV1OC1PulseFact;
 				} else if (cboPOutFunction1.Text.Contains ("PV2")) {
 					return ScrnSup.CF_PV2OC1PulseFact;
-				} else if (cboPOutFunction1.Text.Contains ("gtotal")) {
+				} else if ((cboPOutFunction1.Text.Contains ("gtotal")) || (cboPOutFunction1.Text.Contains ("grand total"))) {
 					return ScrnSup.CF_GTotalOC1PulseFact;
 				} else if (cboPOutFunction1.Text.Contains ("total")) {
 					return ScrnSup.CF_TotalOC1PulseFact;
@@ -534,7 +534,7 @@ namespace MeterView_LL
 					return ScrnSup.CF_PV1OC2PulseFact;
 				} else if (cboPOutFunction2.Text.Contains ("PV2")) {
 					return ScrnSup.CF_PV2OC2PulseFact;
-				} else if (cboPOutFunction2.Text.Contains ("gtotal")) {
+				} else if ((cboPOutFunction2.Text.Contains ("gtotal")) || (cboPOutFunction2.Text.Contains ("grand total"))) {
 					return ScrnSup.CF_GTotalOC2PulseFact;
 				} else if (cboPOutFunction2.Text.Contains ("total")) {
 					return ScrnSup.CF_TotalOC2PulseFact;
