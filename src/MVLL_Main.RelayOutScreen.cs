@@ -552,7 +552,6 @@ namespace MeterView_LL
                         ScrnSup.CF_Rly2AlarmMode = (byte)ScreenSupport.ValuesRelayAlarm.off;
                     }
 
-                    ScrnSup.CF_Rly2AlarmMode = (byte)ScreenSupport.ValuesRelayAlarm.off;
                     locROutFunctionLabel.Text = "timer function";
                     locROutFunctionLabel.Visible = true;
 
