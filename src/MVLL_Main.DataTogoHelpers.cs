@@ -121,11 +121,12 @@ namespace MeterView_LL
                 ScrnSup.CF_BargraphOffset = Single.Parse(txtBGScale0.Text);
                 // The 100% text is read directly here, without going through handle_numeric_entry,
                 // so the gain stays consistent with the new offset.
-                Single tempS = Single.Parse(txtBGScale100.Text);
+                Single tempS;
                 // Gain maps the span between the 0% and 100% values onto 100. For example, 0% at
                 // 50 and 100% at 250 give a gain of 100 / 200 = 0.5. The offset is stored first
                 // because the gain is computed from it.
-                ScrnSup.CF_BargraphGain = 100 / (tempS - ScrnSup.CF_BargraphOffset);
+                if (Single.TryParse(txtBGScale100.Text, out tempS))
+                    ScrnSup.CF_BargraphGain = 100 / (tempS - ScrnSup.CF_BargraphOffset);
             }
             if (handle_numeric_entry(txtBGScale100, '\r') == 0)
             {
