@@ -313,6 +313,7 @@ namespace MeterView_LL
                     // On a new connection, commands queued for the earlier connection are dropped,
                     // and the meter is re-identified and its password state checked.
                     cancel_queues();
+                    QueueState = PROC_QUEUE_STATES.PQ_IDLE;
 
                     cmd_queue(HID_CMD_LIST.HCL_GET_ID);
                     cmd_queue(HID_CMD_LIST.HCL_TEST_PW);
