@@ -267,8 +267,8 @@ namespace MeterView_LL
 
         private void cboRly2SampleMode_SelectionChangeCommitted(object sender, System.EventArgs e)
         {
-            fix_relay_out_screen(ScrnSup.ROut2FuncMap[cboROutFunction1.SelectedIndex],
-                                  ScrnSup.ROut2AlarmMap[cboROutAlarm1.SelectedIndex], false, false);
+            fix_relay_out_screen(ScrnSup.ROut2FuncMap[cboROutFunction2.SelectedIndex],
+                                  ScrnSup.ROut2AlarmMap[cboROutAlarm2.SelectedIndex], false, false);
 
             ScrnSup.CF_Rly2SampleMode = (byte)cboRly2SampleMode.SelectedIndex;
         }
