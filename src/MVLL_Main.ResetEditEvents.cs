@@ -736,7 +736,7 @@ namespace MeterView_LL
         {
             panReadingLabelEdit.Visible = false;
             panReadingLabelEdit.Enabled = false;
-            for (int n = 1; n < MainReadingListSize; n++)   //max reading labels
+            for (int n = 0; n < MainReadingListSize; n++)   //max reading labels
             {
                 LabelEditField[n].Text = LastUseData.LastData.ReadingLabels[n];
             }
