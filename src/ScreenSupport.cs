@@ -273,8 +273,8 @@ namespace MeterView_LL
             set
             {
                 // Any string other than exactly "On", including null or "on", clears the bit.
-                if (value == "On") MeterPoll[48] |= 0x01;
-                else MeterPoll[48] &= 0xfe;
+                if (value == "On") MeterPoll[52] |= 0x01;
+                else MeterPoll[52] &= 0xfe;
             }
         }
 
@@ -287,8 +287,8 @@ namespace MeterView_LL
             }
             set
             {
-                if (value == "On") MeterPoll[49] |= 0x01;
-                else MeterPoll[49] &= 0xfe;
+                if (value == "On") MeterPoll[53] |= 0x01;
+                else MeterPoll[53] &= 0xfe;
             }
         }
 
@@ -301,8 +301,8 @@ namespace MeterView_LL
             }
             set
             {
-                if (value == "On") MeterPoll[50] |= 0x01;
-                else MeterPoll[50] &= 0xfe;
+                if (value == "On") MeterPoll[54] |= 0x01;
+                else MeterPoll[54] &= 0xfe;
             }
         }
 
@@ -315,8 +315,8 @@ namespace MeterView_LL
             }
             set
             {
-                if (value == "On") MeterPoll[51] |= 0x01;
-                else MeterPoll[51] &= 0xfe;
+                if (value == "On") MeterPoll[55] |= 0x01;
+                else MeterPoll[55] &= 0xfe;
             }
         }
 
@@ -388,11 +388,11 @@ namespace MeterView_LL
 
             /* grouped in same order as the SPC field
             Total does not have prefix codes.  It is added when possible.  Total is shared on all display screens.*/
-            if (strIn.Contains("PV2")) //PV2, PV2 + Units, PV2 + Tag + Units, PV2 + Tag, PV 1 + PV2
+            if (strIn.Contains("PV2") && !strIn.Contains("PCT")) //PV2, PV2 + Units, PV2 + Tag + Units, PV2 + Tag, PV 1 + PV2
             {
                 tempStr = PL_PV2.ToString(get_DP_format(CF_PV2DP));
             }
-            else if ((strIn.Contains("RATE")) || (strIn.Contains("PV"))) //PV1 or RATE, PV1 + Units, PV1 + Tag + Units, PV1 + Tag
+            else if ((strIn.Contains("RATE")) || (strIn.Contains("PV") && !strIn.Contains("PCT"))) //PV1 or RATE, PV1 + Units, PV1 + Tag + Units, PV1 + Tag
             {
                 tempStr = PL_PV1.ToString(get_DP_format(CF_PV1DP));
             }
@@ -578,7 +578,7 @@ namespace MeterView_LL
                 tempStr = PL_Max.ToString(get_DP_format(CF_PV1DP));
             }
 
-            else if (strIn.Contains("R PCT") || strIn.Contains("PV PCT"))
+            else if (strIn.Contains("R PCT") || strIn.Contains("PV PCT") || strIn.Contains("PV1 PCT"))
             {
                 tempStr = PL_PV1_Percent.ToString(get_DP_format(CF_PV1DP));
             }
@@ -918,7 +918,7 @@ namespace MeterView_LL
                      "68|hold mA output",
                      "69|hold unhold mA output",
                      "70|demo all in one",
-                     "771|demo start stop" };
+                     "71|demo start stop" };
 
         public string[] UserFuncKeysRate = { "0|disabled",
                      "1|reset",
@@ -1769,11 +1769,7 @@ namespace MeterView_LL
 
         public float CF_ScalePV2Disp(byte locIndex)
         {
-            return ((float)MeterUnits.ConvertFromBase(BitConverter.ToSingle(MeterConfig, PV2_SCALE + 128 + (locIndex * 4)),
-                                                                                         CF_PV1UnitsType,
-                                                                                         CF_PV1ScaleUnits,
-                                                                                         CF_PV1ScaleRateTimeUnits,
-                                                                                         CF_PV1FactorCustomUnits));
+            return (BitConverter.ToSingle(MeterConfig, PV2_SCALE + 128 + (locIndex * 4)));
         }
 
         public bool CF_ScaleGetPV2(byte locIndex, out float input, out float display)
