@@ -314,11 +314,12 @@ namespace MeterView_LL
         // The offset is stored first because the gain below is computed from the stored offset.
         ScrnSup.CF_BargraphOffset = float.Parse(txtBGScale0.Text);                  // ADSKXL00000245 3.9.17
 
-        float bgMax = float.Parse(txtBGScale100.Text);
+        float bgMax;
         // Gain is 100 divided by the span between the two scale points. For example, 0 and 500
         // give 100 / 500 = 0.2. Equal values give a zero divisor, and float division then yields
         // infinity rather than throwing.
-        ScrnSup.CF_BargraphGain = 100.0F / (bgMax - ScrnSup.CF_BargraphOffset);
+        if (float.TryParse(txtBGScale100.Text, out bgMax))
+          ScrnSup.CF_BargraphGain = 100.0F / (bgMax - ScrnSup.CF_BargraphOffset);
         e.Handled = true;
       }
       else if (handleFlag < 0)
@@ -333,8 +334,9 @@ namespace MeterView_LL
       if (handle_numeric_entry(txtBGScale0, (char)13) == 0)
       {
         ScrnSup.CF_BargraphOffset = float.Parse(txtBGScale0.Text);
-        float bgMax = float.Parse(txtBGScale100.Text);
-        ScrnSup.CF_BargraphGain = 100.0F / (bgMax - ScrnSup.CF_BargraphOffset);
+        float bgMax;
+        if (float.TryParse(txtBGScale100.Text, out bgMax))
+          ScrnSup.CF_BargraphGain = 100.0F / (bgMax - ScrnSup.CF_BargraphOffset);
       }
     }
 
