@@ -102,6 +102,21 @@ namespace MeterView_LL.Tests
         }
 
         [Fact]
+        public void PV2_points_in_feet_and_inches_show_as_typed()
+        {
+            using (MeterApp app = open_input_screen("_MeterDefault_Process.mve"))
+            {
+                app.Choose("cboScaleUnits", 1);
+                app.Click("radDualScaleEnable");
+                app.Choose("cboPV2UnitsFamily", app.Run(f => app.Get<ComboBox>("cboPV2UnitsFamily").Items.IndexOf("height")));
+                app.Choose("cboPV2ScaleUnits", app.Run(f => app.Get<ComboBox>("cboPV2ScaleUnits").Items.IndexOf("FT-IN")));
+                app.Wait(app.TypeCell("dgvPV2Scale", 1, 2, "10-6"));
+                app.Choose("cboPV2NumPoints", 0);
+                Assert.Equal("10-6", app.Run(f => app.Get<DataGridView>("dgvPV2Scale").Rows[1].Cells[2].Value.ToString()));
+            }
+        }
+
+        [Fact]
         public void Changing_the_PV2_scale_changes_the_configuration()
         {
             using (MeterApp app = open_input_screen("_MeterDefault_Process.mve"))

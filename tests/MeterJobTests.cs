@@ -39,6 +39,24 @@ namespace MeterView_LL.Tests
         }
 
         [Fact]
+        public void Connecting_again_while_a_reply_is_awaited_identifies_the_meter_again()
+        {
+            using (MeterApp app = read_meter())
+            {
+                app.Until(f =>
+                {
+                    if (MeterApp.Field(f, "QueueState").GetValue(f).ToString() != "PQ_WF_RESPONSE")
+                        return (false);
+                    SimulatedMeter.Meter.ID[2] = 3;
+                    MeterApp.Raise((Control)MeterApp.Field(f, "picConnection").GetValue(f), "OnClick", EventArgs.Empty);
+                    return (true);
+                }, 15);
+                app.Status("Would you like to read the meter?");
+                Assert.Equal("PD6604", app.Text("lblModelNumber"));
+            }
+        }
+
+        [Fact]
         public void Connect_with_no_meter_says_so()
         {
             using (MeterApp app = new MeterApp(meterAttached: false))
@@ -110,6 +128,21 @@ namespace MeterView_LL.Tests
                 Assert.Equal(3, SimulatedMeter.Meter.Config[96]);
                 app.Settle();
                 Assert.Equal(3, app.Run(f => f.ScrnSup.CF_PV1DP));
+            }
+        }
+
+        [Fact]
+        public void Apply_goes_on_when_the_bargraph_100_percent_box_holds_no_number()
+        {
+            using (MeterApp app = read_meter())
+            {
+                app.Click("picDisplayOn");
+                app.Do(f => ((TextBox)MeterApp.Field(f, "txtBGScale100").GetValue(f)).Text = "");
+                app.Wait(app.Type("txtBGScale0", "10"));
+                Assert.Equal(10.0F, app.Run(f => f.ScrnSup.CF_BargraphOffset));
+                app.ClickModal("picApply");
+                app.CloseMessageBox("format error");
+                app.Status("write configuration to the meter");
             }
         }
 
@@ -352,6 +385,12 @@ namespace MeterView_LL.Tests
                 app.Click("butSaveEdit");
                 Assert.Equal("level", app.Run(f => f.reading_labels[1].Text));
                 Assert.Equal("level", app.Run(f => f.LastUseData.LastData.ReadingLabels[1]));
+
+                // cancel puts back every saved label, the title too
+                app.Click("picMainEdit");
+                app.Do(f => f.LabelEditField[0].Text = "tank");
+                app.Click("butCancelEdit");
+                Assert.Equal(app.Run(f => f.LastUseData.LastData.ReadingLabels[0]), app.Run(f => f.LabelEditField[0].Text));
             }
         }
     }
