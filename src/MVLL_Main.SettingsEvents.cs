@@ -312,7 +312,7 @@ namespace MeterView_LL
       if (handleFlag == 0)
       {
         // The offset is stored first because the gain below is computed from the stored offset.
-        ScrnSup.CF_BargraphOffset = float.Parse(txtBGScale0.Text);                  // ADSKXL00000245 3.9.17
+        ScrnSup.CF_BargraphOffset = float.Parse(txtBGScale0.Text);
 
         float bgMax;
         // Gain is 100 divided by the span between the two scale points. For example, 0 and 500
@@ -447,7 +447,7 @@ namespace MeterView_LL
       {
         // UInt32.Parse throws on a sign, a decimal point or a value over 4294967295, so this
         // depends on handle_numeric_entry having accepted only such text.
-        ScrnSup.CF_OC1DelayOnSec = UInt32.Parse(txtPOutOnDelay1.Text);                  // ADSKXL00000245 3.9.17
+        ScrnSup.CF_OC1DelayOnSec = UInt32.Parse(txtPOutOnDelay1.Text);
         e.Handled = true;
       }
       else if (handleFlag < 0)
@@ -461,7 +461,7 @@ namespace MeterView_LL
       // its possible the user entered a new value but not hit enter... make sure it is valid and use it!
       if (handle_numeric_entry(txtPOutOnDelay1, (char)13) == 0)
       {
-        ScrnSup.CF_OC1DelayOnSec = UInt32.Parse(txtPOutOnDelay1.Text);                  // ADSKXL00000245 3.9.17
+        ScrnSup.CF_OC1DelayOnSec = UInt32.Parse(txtPOutOnDelay1.Text);
       }
     }
 
@@ -470,7 +470,7 @@ namespace MeterView_LL
       Int32 handleFlag = handle_numeric_entry(txtPOutOffDelay1, e.KeyChar);
       if (handleFlag == 0)
       {
-        ScrnSup.CF_OC1DelayOffSec = UInt32.Parse(txtPOutOffDelay1.Text);                // ADSKXL00000245 3.9.17
+        ScrnSup.CF_OC1DelayOffSec = UInt32.Parse(txtPOutOffDelay1.Text);
         e.Handled = true;
       }
       else if (handleFlag < 0)
@@ -484,7 +484,7 @@ namespace MeterView_LL
       // its possible the user entered a new value but not hit enter... make sure it is valid and use it!
       if (handle_numeric_entry(txtPOutOffDelay1, (char)13) == 0)
       {
-        ScrnSup.CF_OC1DelayOffSec = UInt32.Parse(txtPOutOffDelay1.Text);                // ADSKXL00000245 3.9.17
+        ScrnSup.CF_OC1DelayOffSec = UInt32.Parse(txtPOutOffDelay1.Text);
       }
     }
 
@@ -494,7 +494,7 @@ namespace MeterView_LL
       Int32 handleFlag = handle_numeric_entry(txtPOutOnDelay2, e.KeyChar);
       if (handleFlag == 0)
       {
-        ScrnSup.CF_OC2DelayOnSec = UInt32.Parse(txtPOutOnDelay2.Text);                  // ADSKXL00000245 3.13.17
+        ScrnSup.CF_OC2DelayOnSec = UInt32.Parse(txtPOutOnDelay2.Text);
         e.Handled = true;
       }
       else if (handleFlag < 0)
@@ -508,7 +508,7 @@ namespace MeterView_LL
       // its possible the user entered a new value but not hit enter... make sure it is valid and use it!
       if (handle_numeric_entry(txtPOutOnDelay2, (char)13) == 0)
       {
-        ScrnSup.CF_OC2DelayOnSec = UInt32.Parse(txtPOutOnDelay2.Text);                  // ADSKXL00000245 3.13.17
+        ScrnSup.CF_OC2DelayOnSec = UInt32.Parse(txtPOutOnDelay2.Text);
       }
     }
 
@@ -517,7 +517,7 @@ namespace MeterView_LL
       Int32 handleFlag = handle_numeric_entry(txtPOutOffDelay2, e.KeyChar);
       if (handleFlag == 0)
       {
-        ScrnSup.CF_OC2DelayOffSec = UInt32.Parse(txtPOutOffDelay2.Text);                // ADSKXL00000245 3.9.17
+        ScrnSup.CF_OC2DelayOffSec = UInt32.Parse(txtPOutOffDelay2.Text);
         e.Handled = true;
       }
       else if (handleFlag < 0)
@@ -531,7 +531,7 @@ namespace MeterView_LL
       // its possible the user entered a new value but not hit enter... make sure it is valid and use it!
       if (handle_numeric_entry(txtPOutOffDelay2, (char)13) == 0)
       {
-        ScrnSup.CF_OC2DelayOffSec = UInt32.Parse(txtPOutOffDelay2.Text);                // ADSKXL00000245 3.9.17
+        ScrnSup.CF_OC2DelayOffSec = UInt32.Parse(txtPOutOffDelay2.Text);
       }
     }
 
@@ -541,7 +541,7 @@ namespace MeterView_LL
       if (handleFlag == 0)
       {
         // The message is padded the same way as the tag before it is stored.
-        ScrnSup.CF_OC1AlarmMessage = pad_text_to_meter(txtPOutMessage1);                    // Bug 000240 2.22.17
+        ScrnSup.CF_OC1AlarmMessage = pad_text_to_meter(txtPOutMessage1);
         e.Handled = true;
       }
       else if (handleFlag < 0)
@@ -555,7 +555,7 @@ namespace MeterView_LL
       // its possible the user entered a new value but not hit enter... make sure it is valid and use it!
       if (handle_text_entry(txtPOutMessage1, (char)13) == 0)
       {
-        ScrnSup.CF_OC1AlarmMessage = pad_text_to_meter(txtPOutMessage1);                    // Bug 000240 2.22.17
+        ScrnSup.CF_OC1AlarmMessage = pad_text_to_meter(txtPOutMessage1);
       }
     }
 
@@ -564,7 +564,7 @@ namespace MeterView_LL
       Int32 handleFlag = handle_text_entry(txtPOutMessage2, e.KeyChar);
       if (handleFlag == 0)
       {
-        ScrnSup.CF_OC2AlarmMessage = pad_text_to_meter(txtPOutMessage2);                    // Bug 000240 2.22.17
+        ScrnSup.CF_OC2AlarmMessage = pad_text_to_meter(txtPOutMessage2);
         e.Handled = true;
       }
       else if (handleFlag < 0)
@@ -578,7 +578,7 @@ namespace MeterView_LL
       // its possible the user entered a new value but not hit enter... make sure it is valid and use it!
       if (handle_text_entry(txtPOutMessage2, (char)13) == 0)
       {
-        ScrnSup.CF_OC2AlarmMessage = pad_text_to_meter(txtPOutMessage2);                    // Bug 000240 2.22.17
+        ScrnSup.CF_OC2AlarmMessage = pad_text_to_meter(txtPOutMessage2);
       }
     }
 
@@ -725,7 +725,7 @@ namespace MeterView_LL
       ScrnSup.CF_Rly1Mode = ScrnSup.ROut1FuncMap[cboROutFunction1.SelectedIndex];
       ScrnSup.CF_Rly1AlarmMode = ScrnSup.ROut1AlarmMap[cboROutAlarm1.SelectedIndex];
 
-      if (updateROut2OK == true)   // ADSKXL00000138 3.9.17 (made it a second call for possibility of other mods)
+      if (updateROut2OK == true)
       {
         fix_relay_out_screen(ScrnSup.ROut2FuncMap[cboROutFunction2.SelectedIndex], ScrnSup.ROut2AlarmMap[cboROutAlarm2.SelectedIndex], false, false);
       }
@@ -750,7 +750,7 @@ namespace MeterView_LL
       ScrnSup.CF_Rly1Mode = ScrnSup.ROut1FuncMap[cboROutFunction1.SelectedIndex];
       ScrnSup.CF_Rly1AlarmMode = ScrnSup.ROut1AlarmMap[cboROutAlarm1.SelectedIndex];
 
-      if (updateROut2OK == true)   // ADSKXL00000138 3.9.17 (made it a second call for possibility of other mods)
+      if (updateROut2OK == true)
       {
         fix_relay_out_screen(ScrnSup.ROut2FuncMap[cboROutFunction2.SelectedIndex], ScrnSup.ROut2AlarmMap[cboROutAlarm2.SelectedIndex], false, false);
       }
@@ -773,7 +773,7 @@ namespace MeterView_LL
       ScrnSup.CF_Rly1Mode = ScrnSup.ROut1FuncMap[cboROutFunction1.SelectedIndex];
       ScrnSup.CF_Rly1AlarmMode = ScrnSup.ROut1AlarmMap[cboROutAlarm1.SelectedIndex];
 
-      if (updateROut2OK == true)   // ADSKXL00000138 3.9.17 (made it a second call for possibility of other mods)
+      if (updateROut2OK == true)
       {
         fix_relay_out_screen(ScrnSup.ROut2FuncMap[cboROutFunction2.SelectedIndex], ScrnSup.ROut2AlarmMap[cboROutAlarm2.SelectedIndex], false, false);
       }
@@ -870,7 +870,7 @@ namespace MeterView_LL
       Int32 handleFlag = handle_text_entry(txtROutMessage1, e.KeyChar);
       if (handleFlag == 0)
       {
-        ScrnSup.CF_Rly1AlarmMessage = pad_text_to_meter(txtROutMessage1);                   // Bug 000240 2.22.17
+        ScrnSup.CF_Rly1AlarmMessage = pad_text_to_meter(txtROutMessage1);
         e.Handled = true;
       }
       else if (handleFlag < 0)
@@ -884,7 +884,7 @@ namespace MeterView_LL
       // its possible the user entered a new value but not hit enter... make sure it is valid and use it!
       if (handle_text_entry(txtROutMessage1, (char)13) == 0)
       {
-        ScrnSup.CF_Rly1AlarmMessage = pad_text_to_meter(txtROutMessage1);                    // Bug 000240 2.22.17
+        ScrnSup.CF_Rly1AlarmMessage = pad_text_to_meter(txtROutMessage1);
       }
     }
 
@@ -893,7 +893,7 @@ namespace MeterView_LL
       Int32 handleFlag = handle_text_entry(txtROutMessage2, e.KeyChar);
       if (handleFlag == 0)
       {
-        ScrnSup.CF_Rly2AlarmMessage = pad_text_to_meter(txtROutMessage2);                   // Bug 000240 2.22.17
+        ScrnSup.CF_Rly2AlarmMessage = pad_text_to_meter(txtROutMessage2);
         e.Handled = true;
       }
       else if (handleFlag < 0)
@@ -907,7 +907,7 @@ namespace MeterView_LL
       // its possible the user entered a new value but not hit enter... make sure it is valid and use it!
       if (handle_text_entry(txtROutMessage2, (char)13) == 0)
       {
-        ScrnSup.CF_Rly2AlarmMessage = pad_text_to_meter(txtROutMessage2);                    // Bug 000240 2.22.17
+        ScrnSup.CF_Rly2AlarmMessage = pad_text_to_meter(txtROutMessage2);
       }
     }
 
