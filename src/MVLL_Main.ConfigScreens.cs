@@ -31,8 +31,8 @@ namespace MeterView_LL
             customize_PV2();
             txtPOutCount1.Text = "0";
             txtPOutCount2.Text = "0";
-            init_scale(112);
-            init_scale(368);
+            init_scale(ScreenSupport.PV1_SCALE);
+            init_scale(ScreenSupport.PV2_SCALE);
             rate_PV_select();
             cboInputType.SelectedIndex = 0;
             set_cbo_index(cboScaleTimeBase, (int)ScrnSup.CF_PV1ScaleRateTimeUnits);

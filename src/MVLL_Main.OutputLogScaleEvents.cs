@@ -879,7 +879,7 @@ public partial class MVLL_Main : System.Windows.Forms.Form
         {            
             // The list position is stored directly as the time-units code.
             ScrnSup.CF_PV1ScaleRateTimeUnits = (byte)cboScaleTimeBase.SelectedIndex;
-            init_scale(112);
+            init_scale(ScreenSupport.PV1_SCALE);
 
             // The custom rate label is rebuilt only while CUSTOM is selected. It shows the scale
             // units and the time base joined by " / ".

@@ -17,13 +17,13 @@ namespace MeterView_LL {
 					this.cboPV2UnitsFamily.Visible = true;
 					this.cboPV2UnitsFamily.Enabled = true;
 					this.cboPV2ScaleUnits.Enabled = true;
-					this.init_scale(368);
+					this.init_scale(ScreenSupport.PV2_SCALE);
 				}
 				else {
 					ScrnSup.CF_PV2ScaleUnits = this.cbo_units_select(ScrnSup.CF_PV2UnitsType, ScrnSup.ScaleUnitsMap2, this.cboPV2ScaleUnits, ScrnSup.CF_PV2ScaleUnits);
 					this.cboPV2UnitsFamily.Enabled = true;
 					this.cboPV2ScaleUnits.Enabled = true;
-					this.init_scale(368);
+					this.init_scale(ScreenSupport.PV2_SCALE);
 				}
 				// Positions are given at design size and scaled to the form. For example, a
 				// HeightFactor of 1.25 puts the grid at Top 286.

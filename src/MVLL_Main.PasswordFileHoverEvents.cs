@@ -435,7 +435,7 @@ namespace MeterView_LL
                             ScrnSup.CF_ScaleSetInputPV1(GPFileIO.Input[i], (byte)i);
                             ScrnSup.CF_ScaleSetDisplayPV1(GPFileIO.Display[i], (byte)i);
                         }
-                        init_scale(112);
+                        init_scale(ScreenSupport.PV1_SCALE);
                     }
                     else
                     {
@@ -446,7 +446,7 @@ namespace MeterView_LL
                             ScrnSup.CF_ScaleSetInputPV2(GPFileIO.Input[i], (byte)i);
                             ScrnSup.CF_ScaleSetDisplayPV2(GPFileIO.Display[i], (byte)i);
                         }
-                        init_scale(368);
+                        init_scale(ScreenSupport.PV2_SCALE);
                     }
                 }
                 else

@@ -521,10 +521,10 @@ namespace MeterView_LL
       byte y;
       float x, z;
 
-      // 112 selects the PV1 grid and 368 the PV2 grid; any other value changes nothing. The result
+      // PV1_SCALE selects the PV1 grid and PV2_SCALE the PV2 grid; any other value changes nothing. The result
       // is always true. Cell leaves while the rows are rebuilt commit nothing.
       DataLoadFlag = true;
-      if (whichScale == 112)
+      if (whichScale == ScreenSupport.PV1_SCALE)
       {
         dgvScaleData.Rows.Clear();
 
@@ -545,7 +545,7 @@ namespace MeterView_LL
           dgvScaleData.Rows.Add(y + 1, x.ToString(ScrnSup.get_DP_format(3)), str_temp);
         }
       }
-      else if (whichScale == 368)
+      else if (whichScale == ScreenSupport.PV2_SCALE)
       {
         dgvPV2Scale.Rows.Clear();
 
@@ -945,7 +945,7 @@ namespace MeterView_LL
           {
             ScrnSup.CF_PV1ScaleCount = 2;
             cboNumPoints.SelectedIndex = 0;
-            init_scale(112);
+            init_scale(ScreenSupport.PV1_SCALE);
           }
           panScalePoints.Enabled = false;
         }

@@ -278,7 +278,7 @@ namespace MeterView_LL
             // family.
             ScrnSup.init_scale_source();   //new scale source
 
-            init_scale(112);
+            init_scale(ScreenSupport.PV1_SCALE);
             set_PV1_panel();
 
             set_time_base(true);

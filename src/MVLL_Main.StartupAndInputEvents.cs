@@ -580,13 +580,13 @@ namespace MeterView_LL
         {
             // Same mapping as get_number_of_points: index 0 stores a count of 2.
             ScrnSup.CF_PV1ScaleCount = (byte)(cboNumPoints.SelectedIndex + 2);
-            init_scale(112); // passed value is offset of CF_PV1Flows for the current point in the EEPROM_ALIAS_DICT
+            init_scale(ScreenSupport.PV1_SCALE); // passed value is offset of CF_PV1Flows for the current point in the EEPROM_ALIAS_DICT
         }
 
         private void cboPV2NumPoints_SelectionChangeCommitted(object sender, EventArgs e)
         {
             ScrnSup.CF_PV2ScaleCount = (byte)(cboPV2NumPoints.SelectedIndex + 2);
-            init_scale(368);    //368 is the byte offset of the PV2 scale display source
+            init_scale(ScreenSupport.PV2_SCALE);
         }
 
         private void cboInputType_SelectionChangeCommitted(object sender, EventArgs e)
@@ -627,7 +627,7 @@ namespace MeterView_LL
             {
                 lblDispRateCustUnits.Text = cboScaleUnits.Text + " / " + cboScaleTimeBase.Text;
             }
-            init_scale(112); // passed value is offset of CF_PV1Flows for the current point in the EEPROM_ALIAS_DICT
+            init_scale(ScreenSupport.PV1_SCALE); // passed value is offset of CF_PV1Flows for the current point in the EEPROM_ALIAS_DICT
             if (ScrnSup.CF_PV2Source == 1)	// if the PV2 units are tied to the primary units
             {
                 set_PV2_panel();	// refresh the PV2 unit name
