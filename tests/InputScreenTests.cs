@@ -11,12 +11,7 @@ namespace MeterView_LL.Tests
     {
         internal static MeterApp open_input_screen(string file = null)
         {
-            MeterApp app = new MeterApp(meterAttached: false);
-            app.Status("configuration file has been loaded");
-            if (file != null)
-                app.Load(file);
-            app.Click("picKFactOn");
-            return (app);
+            return (MeterApp.OpenScreen("picKFactOn", file));
         }
 
         static float pv1_display(MVLL_Main f, int point)
@@ -108,8 +103,8 @@ namespace MeterView_LL.Tests
             {
                 app.Choose("cboScaleUnits", 1);
                 app.Click("radDualScaleEnable");
-                app.Choose("cboPV2UnitsFamily", app.Run(f => app.Get<ComboBox>("cboPV2UnitsFamily").Items.IndexOf("height")));
-                app.Choose("cboPV2ScaleUnits", app.Run(f => app.Get<ComboBox>("cboPV2ScaleUnits").Items.IndexOf("FT-IN")));
+                app.Choose("cboPV2UnitsFamily", "height");
+                app.Choose("cboPV2ScaleUnits", "FT-IN");
                 app.Wait(app.TypeCell("dgvPV2Scale", 1, 2, "10-6"));
                 app.Choose("cboPV2NumPoints", 0);
                 Assert.Equal("10-6", app.Run(f => app.Get<DataGridView>("dgvPV2Scale").Rows[1].Cells[2].Value.ToString()));
